@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Controls;
-using Customs.CustomsManage;
 using MyControls;
-using Customs.Public;
-using Global_Variable;
-using FastReport;
-using ElsaLin;
 
 namespace customs
 {

@@ -1,6 +1,3 @@
-using Global_Variable;
-using Customs_Bll;
-using ElsaLin;
 using MyControls;
 
 namespace customs

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Customs.Public;
-using Global_Variable;
-using Customs_Bll;
 using customs.setsystem;
-using ElsaLin;
-using Customs;
 
 namespace customs
 {

@@ -123,7 +123,7 @@ namespace customs_bll
             arg_table.Columns.Add("struck", Type.GetType("System.Int64"));
             arg_table.Columns.Add("customsdetailid", Type.GetType("System.Int64"));
             arg_table.Columns.Add("customsid", Type.GetType("System.Int64"));
-            arg_table.Columns.Add("CargoDescriptionC", Type.GetType("System.Int64"));
+            arg_table.Columns.Add("CargoDescriptionC", Type.GetType("System.String"));
             arg_table.Columns.Add("isretrieve", Type.GetType("System.String"));
             arg_table.Columns.Add("wrienod", Type.GetType("System.Int32"));
             arg_table.Columns.Add("LbsWeight", Type.GetType("System.Double"));

@@ -1,0 +1,183 @@
+namespace customs.setsystem
+{
+    using customs_bll;
+    using MyControls;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// 幂表设置: the sys_qp table in a grid; rows can be added, edited and deleted there, and the
+    /// save button writes the pending changes back to the server.
+    /// </summary>
+    public class FrmSetQp : FrmBase
+    {
+        private IContainer components;
+        private MyPanel TopPanel;
+        private MyButton Btn_Save;
+        private MyButton Btn_Refresh;
+        private MyButton Btn_Close;
+        private MyDataGridView dgv_qp;
+        private DataTable table;
+
+        public FrmSetQp()
+        {
+            this.InitializeComponent();
+        }
+
+        private void FrmSetQp_Load(object sender, EventArgs e)
+        {
+            this.LoadData();
+        }
+
+        private void LoadData()
+        {
+            this.table = new CallService().ReturnDataTable("select * from sys_qp order by QpId");
+            // New rows get their id on save, so the key may stay empty until then.
+            this.table.PrimaryKey = new DataColumn[0];
+            this.table.Columns["QpId"].AllowDBNull = true;
+            this.table.Columns["QpId"].Unique = false;
+            this.table.Columns["QpId"].ReadOnly = false;
+            this.dgv_qp.DataSource = this.table;
+            this.SetColumn("QpId", "编号", true);
+            this.SetColumn("QpName", "名称", false);
+            this.SetColumn("QpValue", "数值", false);
+            this.SetColumn("Memo", "备注", false);
+        }
+
+        private void SetColumn(string name, string header, bool readOnly)
+        {
+            DataGridViewColumn col = this.dgv_qp.Columns[name];
+            if (col != null)
+            {
+                col.HeaderText = header;
+                col.ReadOnly = readOnly;
+            }
+        }
+
+        private void Btn_Save_Click(object sender, EventArgs e)
+        {
+            this.dgv_qp.EndEdit();
+            this.BindingContext[this.table].EndCurrentEdit();
+            CallService serve = new CallService();
+            foreach (DataRow row in this.table.Rows)
+            {
+                if (row.RowState == DataRowState.Added)
+                {
+                    row["QpId"] = serve.GetTableId("sys_qp");
+                }
+            }
+            string sql = serve.SaveSql(this.table, "sys_qp", "QpId");
+            if (sql.Length == 0)
+            {
+                BaseOp.Msg("没有需要保存的修改！");
+                return;
+            }
+            serve.ExcStr(sql);
+            this.table.AcceptChanges();
+            BaseOp.Msg("保存完成！");
+        }
+
+        private void Btn_Refresh_Click(object sender, EventArgs e)
+        {
+            this.LoadData();
+        }
+
+        private void Btn_Close_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void dgv_qp_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            // A value the column cannot hold (text in the number column) is refused and the
+            // cell stays in edit.
+            e.ThrowException = false;
+            BaseOp.Msg("输入的值不正确：" + e.Exception.Message);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.TopPanel = new MyPanel();
+            this.Btn_Save = new MyButton();
+            this.Btn_Refresh = new MyButton();
+            this.Btn_Close = new MyButton();
+            this.dgv_qp = new MyDataGridView();
+            this.TopPanel.SuspendLayout();
+            ((ISupportInitialize)this.dgv_qp).BeginInit();
+            base.SuspendLayout();
+            this.TopPanel.BackColor = Color.WhiteSmoke;
+            this.TopPanel.Controls.Add(this.Btn_Save);
+            this.TopPanel.Controls.Add(this.Btn_Refresh);
+            this.TopPanel.Controls.Add(this.Btn_Close);
+            this.TopPanel.Dock = DockStyle.Top;
+            this.TopPanel.ForeColor = Color.Black;
+            this.TopPanel.Name = "TopPanel";
+            this.TopPanel.ShowBorder = true;
+            this.TopPanel.Size = new Size(700, 40);
+            this.TopPanel.TabIndex = 0;
+            this.Btn_Save.AccessibleRole = AccessibleRole.PushButton;
+            this.Btn_Save.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
+            this.Btn_Save.ForeColor = Color.Black;
+            this.Btn_Save.Location = new Point(12, 8);
+            this.Btn_Save.Name = "Btn_Save";
+            this.Btn_Save.Size = new Size(73, 23);
+            this.Btn_Save.TabIndex = 1;
+            this.Btn_Save.Text = "保存(&S)";
+            this.Btn_Save.UseVisualStyleBackColor = false;
+            this.Btn_Save.Click += new EventHandler(this.Btn_Save_Click);
+            this.Btn_Refresh.AccessibleRole = AccessibleRole.PushButton;
+            this.Btn_Refresh.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
+            this.Btn_Refresh.ForeColor = Color.Black;
+            this.Btn_Refresh.Location = new Point(93, 8);
+            this.Btn_Refresh.Name = "Btn_Refresh";
+            this.Btn_Refresh.Size = new Size(73, 23);
+            this.Btn_Refresh.TabIndex = 2;
+            this.Btn_Refresh.Text = "刷新(&R)";
+            this.Btn_Refresh.UseVisualStyleBackColor = false;
+            this.Btn_Refresh.Click += new EventHandler(this.Btn_Refresh_Click);
+            this.Btn_Close.AccessibleRole = AccessibleRole.PushButton;
+            this.Btn_Close.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
+            this.Btn_Close.ForeColor = Color.Black;
+            this.Btn_Close.Location = new Point(174, 8);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Size = new Size(73, 23);
+            this.Btn_Close.TabIndex = 3;
+            this.Btn_Close.Text = "关闭(&X)";
+            this.Btn_Close.UseVisualStyleBackColor = false;
+            this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
+            this.dgv_qp.AllowUserToAddRows = true;
+            this.dgv_qp.AllowUserToDeleteRows = true;
+            this.dgv_qp.BackgroundColor = Color.White;
+            this.dgv_qp.Dock = DockStyle.Fill;
+            this.dgv_qp.Name = "dgv_qp";
+            this.dgv_qp.Numno = true;
+            this.dgv_qp.RowTemplate.Height = 23;
+            this.dgv_qp.TabIndex = 4;
+            this.dgv_qp.DataError += new DataGridViewDataErrorEventHandler(this.dgv_qp_DataError);
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(700, 420);
+            base.Controls.Add(this.dgv_qp);
+            base.Controls.Add(this.TopPanel);
+            base.Name = "FrmSetQp";
+            this.Text = "幂表设置";
+            base.Load += new EventHandler(this.FrmSetQp_Load);
+            this.TopPanel.ResumeLayout(false);
+            this.TopPanel.PerformLayout();
+            ((ISupportInitialize)this.dgv_qp).EndInit();
+            base.ResumeLayout(false);
+        }
+    }
+}

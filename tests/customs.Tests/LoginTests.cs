@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace customs.Tests
+{
+    [Collection("program")]
+    public class LoginTests
+    {
+        private readonly ProgramFixture program;
+
+        public LoginTests(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        [Fact]
+        public void LoginChecksTheUserAndOpensTheMainWindow()
+        {
+            Assert.Equal(1, GlobaVariable.Var.Userid);
+            Assert.Equal("否", GlobaVariable.Var.ifaudit);
+            Assert.True(GlobaVariable.Var.SysCodeTable.Rows.Count > 0);
+            Assert.Equal(2, BaseOp.MyWork.Rows.Count);
+            Assert.Same(program.Frame, Ui.Get(() => typeof(FrmLogin).Assembly.GetType("customs.Program").GetField("context", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null) is ApplicationContext c ? c.MainForm : null));
+
+            FrmLogin login = Ui.Get(() => { FrmLogin f = new FrmLogin(); f.Show(); return f; });
+            Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
+            Assert.Equal("请输入用户名！", Ui.CloseMessage());
+            Ui.Do(() => { Ui.Find<TextBox>(login, "txt_user").Text = "admin"; Ui.Find<TextBox>(login, "txt_pwd").Text = "wrong"; });
+            Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
+            Assert.Equal("用户名或密码错误！", Ui.CloseMessage());
+            Assert.True(Ui.Get(() => login.Visible));
+            Ui.Do(() => login.Close());
+        }
+    }
+}

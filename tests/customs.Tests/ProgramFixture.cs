@@ -1,0 +1,140 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace customs.Tests
+{
+    /// <summary>
+    /// Starts the server stand-in on free ports with a new database, points the settings file at
+    /// it, runs the program's own Program.Main on a UI thread and logs in as admin through its
+    /// login window, as a user would.
+    /// </summary>
+    public sealed class ProgramFixture : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "customs-tests-" + Guid.NewGuid().ToString("N"));
+        public readonly int Port = FreePort();
+        public readonly int SmtpPort = FreePort();
+        public readonly FrmFrame Frame;
+        private readonly Process server;
+
+        public ProgramFixture()
+        {
+            Directory.CreateDirectory(Dir);
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/CustomsServer/bin/Debug/CustomsServer.exe");
+            server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}/customs.db\" {3} \"{2}/mail\"", exe, Port, Dir, SmtpPort))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            Assert.Equal("listening", server.StandardOutput.ReadLine());
+            BaseOp.IniFile = Path.Combine(Dir, "customs.ini");
+            BaseOp.WriteIniData("customs", "strUrl", "127.0.0.1");
+            BaseOp.WriteIniData("customs", "strPort", Port.ToString());
+
+            Thread thread = new Thread(() => typeof(FrmLogin).Assembly.EntryPoint.Invoke(null, null));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            FrmLogin login = Ui.WaitForm<FrmLogin>();
+            while (!login.IsHandleCreated)
+            {
+                Thread.Sleep(100);
+            }
+            login.Invoke((Action)(() => Ui.Target = new Control()));
+            login.Invoke((Action)(() => Ui.Target.Handle.ToString()));
+            Ui.Do(() => { Ui.Find<TextBox>(login, "txt_user").Text = "admin"; Ui.Find<TextBox>(login, "txt_pwd").Text = "123456"; });
+            Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
+            Frame = Ui.WaitForm<FrmFrame>();
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    [CollectionDefinition("program")]
+    public class ProgramCollection : ICollectionFixture<ProgramFixture>
+    {
+    }
+
+    /// <summary>
+    /// Works on the program's UI thread: clicks go through its message loop, and message boxes and
+    /// dialogs are found among its open windows and closed, so none is left waiting.
+    /// </summary>
+    public static class Ui
+    {
+        public static Control Target;
+
+        public static void Do(Action action)
+        {
+            Target.Invoke(action);
+        }
+
+        public static T Get<T>(Func<T> func)
+        {
+            return (T)Target.Invoke(func);
+        }
+
+        /// <summary>
+        /// Raises the control's Click through the message loop and returns at once.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            (Target ?? control).BeginInvoke((Action)(() => onClick.Invoke(control, new object[] { EventArgs.Empty })));
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static T WaitForm<T>(Func<T, bool> match = null) where T : Form
+        {
+            for (int i = 0; i < 300; i++)
+            {
+                T form = Target == null
+                    ? Application.OpenForms.OfType<T>().FirstOrDefault()
+                    : Get(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => match == null || match(f)));
+                if (form != null)
+                {
+                    return form;
+                }
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("no " + typeof(T).Name + "; open: " + Get(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name))));
+        }
+
+        /// <summary>
+        /// Waits for a message box, closes it and returns its text.
+        /// </summary>
+        public static string CloseMessage()
+        {
+            Form box = WaitForm<Form>(f => f.GetType().Name == "MessageBoxForm");
+            return Get(() =>
+            {
+                string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                box.Close();
+                return text;
+            });
+        }
+    }
+}
