@@ -41,7 +41,12 @@ namespace customs
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.Dock = DockStyle.Fill;
             tab.Controls.Add(frm);
-            frm.FormClosed += delegate { this.MainTab.TabPages.Remove(tab); };
+            frm.FormClosed += delegate
+            {
+                // Mono fails removing the selected tab, so the one before it is selected first.
+                this.MainTab.SelectedIndex = this.MainTab.TabPages.IndexOf(tab) - 1;
+                this.MainTab.TabPages.Remove(tab);
+            };
             this.MainTab.TabPages.Add(tab);
             this.MainTab.SelectedTab = tab;
         }
