@@ -26,9 +26,18 @@ namespace customs
         private void AddPage(string text, Control page)
         {
             TabPage tab = new TabPage(text);
-            page.Dock = DockStyle.Fill;
             tab.Controls.Add(page);
             this.MainTab.TabPages.Add(tab);
+        }
+
+        private void FrmFrame_Load(object sender, EventArgs e)
+        {
+            // Docked only once the tabs have their size: Mono misplaces a page's hidden anchored
+            // controls when the page first shrinks to an unsized tab.
+            foreach (TabPage tab in this.MainTab.TabPages)
+            {
+                tab.Controls[0].Dock = DockStyle.Fill;
+            }
         }
 
         /// <summary>
@@ -68,11 +77,12 @@ namespace customs
             this.MainTab.MouseDoubleClick += new MouseEventHandler(this.MainTab_MouseDoubleClick);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(1160, 680);
+            base.ClientSize = new Size(1080, 660);
             base.Controls.Add(this.MainTab);
             base.Name = "FrmFrame";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "报关管理系统 - " + GlobaVariable.Var.Username;
+            base.Load += new EventHandler(this.FrmFrame_Load);
             base.ResumeLayout(false);
         }
     }
