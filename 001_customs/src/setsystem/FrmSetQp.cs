@@ -62,9 +62,14 @@ namespace customs.setsystem
             this.dgv_qp.EndEdit();
             this.BindingContext[this.table].EndCurrentEdit();
             CallService serve = new CallService();
-            foreach (DataRow row in this.table.Rows)
+            foreach (DataRow row in this.table.Select("", "", DataViewRowState.Added))
             {
-                if (row.RowState == DataRowState.Added)
+                if (IsBlank(row))
+                {
+                    // A row added and left empty is dropped, not saved.
+                    row.Delete();
+                }
+                else
                 {
                     row["QpId"] = serve.GetTableId("sys_qp");
                 }
@@ -78,6 +83,18 @@ namespace customs.setsystem
             serve.ExcStr(sql);
             this.table.AcceptChanges();
             BaseOp.Msg("保存完成！");
+        }
+
+        private static bool IsBlank(DataRow row)
+        {
+            foreach (DataColumn col in row.Table.Columns)
+            {
+                if (col.ColumnName != "QpId" && Convert.ToString(row[col]).Trim().Length > 0)
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         private void Btn_Refresh_Click(object sender, EventArgs e)
