@@ -219,7 +219,15 @@ namespace customs
                 return false;
             }
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, data);
+            // Written beside it first and then put in its place, so a file that is in use (the
+            // running program's own assemblies) is replaced whole, never rewritten in place.
+            string temp = path + ".up";
+            File.WriteAllBytes(temp, data);
+            if (File.Exists(path))
+            {
+                File.Delete(path);
+            }
+            File.Move(temp, path);
             return true;
         }
 

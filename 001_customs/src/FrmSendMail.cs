@@ -6,7 +6,6 @@ namespace customs
     using System.Drawing;
     using System.Net;
     using System.Net.Mail;
-    using System.Text;
     using System.Windows.Forms;
     using StringTable = Resources.StringTable;
 
@@ -59,15 +58,14 @@ namespace customs
                 {
                     client.EnableSsl = ssl;
                     client.Credentials = new NetworkCredential(from, password);
-                    message.SubjectEncoding = Encoding.UTF8;
-                    message.BodyEncoding = Encoding.UTF8;
                     client.Send(message);
                 }
             }
             catch (Exception ex)
             {
                 this.Cursor = cursor;
-                BaseOp.Msg("邮件发送失败：" + ex.Message);
+                // SmtpException keeps the cause (a refused connection, a rejected login) inside.
+                BaseOp.Msg("邮件发送失败：" + ex.Message + (ex.InnerException != null ? "\n" + ex.InnerException.Message : ""));
                 return;
             }
             this.Cursor = cursor;

@@ -107,6 +107,14 @@ namespace customs.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        /// <summary>
+        /// A control by its field name, for the windows whose control names are hidden strings.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
         public static T WaitForm<T>(Func<T, bool> match = null) where T : Form
         {
             for (int i = 0; i < 300; i++)

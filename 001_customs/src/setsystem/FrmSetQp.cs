@@ -10,12 +10,15 @@ namespace customs.setsystem
 
     /// <summary>
     /// 幂表设置: the sys_qp table in a grid; rows can be added, edited and deleted there, and the
-    /// save button writes the pending changes back to the server.
+    /// save button writes the pending changes back to the server. Rows are added by the 新增
+    /// button rather than the grid's own new row, whose editing ends the program under Mono.
     /// </summary>
     public class FrmSetQp : FrmBase
     {
         private IContainer components;
         private MyPanel TopPanel;
+        private MyButton Btn_Add;
+        private MyButton Btn_Delete;
         private MyButton Btn_Save;
         private MyButton Btn_Refresh;
         private MyButton Btn_Close;
@@ -55,6 +58,30 @@ namespace customs.setsystem
                 col.HeaderText = header;
                 col.ReadOnly = readOnly;
             }
+        }
+
+        private void Btn_Add_Click(object sender, EventArgs e)
+        {
+            this.dgv_qp.EndEdit();
+            this.table.Rows.Add(this.table.NewRow());
+            int index = this.dgv_qp.Rows.Count - 1;
+            if (index >= 0 && this.dgv_qp.Columns["QpName"] != null)
+            {
+                this.dgv_qp.CurrentCell = this.dgv_qp.Rows[index].Cells["QpName"];
+                this.dgv_qp.BeginEdit(true);
+            }
+        }
+
+        private void Btn_Delete_Click(object sender, EventArgs e)
+        {
+            DataRowView current = this.dgv_qp.CurrentRow == null ? null : this.dgv_qp.CurrentRow.DataBoundItem as DataRowView;
+            if (current == null)
+            {
+                BaseOp.Msg("请先选择要删除的行！");
+                return;
+            }
+            this.dgv_qp.EndEdit();
+            current.Row.Delete();
         }
 
         private void Btn_Save_Click(object sender, EventArgs e)
@@ -127,6 +154,8 @@ namespace customs.setsystem
         private void InitializeComponent()
         {
             this.TopPanel = new MyPanel();
+            this.Btn_Add = new MyButton();
+            this.Btn_Delete = new MyButton();
             this.Btn_Save = new MyButton();
             this.Btn_Refresh = new MyButton();
             this.Btn_Close = new MyButton();
@@ -135,6 +164,8 @@ namespace customs.setsystem
             ((ISupportInitialize)this.dgv_qp).BeginInit();
             base.SuspendLayout();
             this.TopPanel.BackColor = Color.WhiteSmoke;
+            this.TopPanel.Controls.Add(this.Btn_Add);
+            this.TopPanel.Controls.Add(this.Btn_Delete);
             this.TopPanel.Controls.Add(this.Btn_Save);
             this.TopPanel.Controls.Add(this.Btn_Refresh);
             this.TopPanel.Controls.Add(this.Btn_Close);
@@ -144,44 +175,64 @@ namespace customs.setsystem
             this.TopPanel.ShowBorder = true;
             this.TopPanel.Size = new Size(700, 40);
             this.TopPanel.TabIndex = 0;
+            this.Btn_Add.AccessibleRole = AccessibleRole.PushButton;
+            this.Btn_Add.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
+            this.Btn_Add.ForeColor = Color.Black;
+            this.Btn_Add.Location = new Point(12, 8);
+            this.Btn_Add.Name = "Btn_Add";
+            this.Btn_Add.Size = new Size(73, 23);
+            this.Btn_Add.TabIndex = 1;
+            this.Btn_Add.Text = "新增(&A)";
+            this.Btn_Add.UseVisualStyleBackColor = false;
+            this.Btn_Add.Click += new EventHandler(this.Btn_Add_Click);
+            this.Btn_Delete.AccessibleRole = AccessibleRole.PushButton;
+            this.Btn_Delete.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
+            this.Btn_Delete.ForeColor = Color.Black;
+            this.Btn_Delete.Location = new Point(93, 8);
+            this.Btn_Delete.Name = "Btn_Delete";
+            this.Btn_Delete.Size = new Size(73, 23);
+            this.Btn_Delete.TabIndex = 2;
+            this.Btn_Delete.Text = "删除(&D)";
+            this.Btn_Delete.UseVisualStyleBackColor = false;
+            this.Btn_Delete.Click += new EventHandler(this.Btn_Delete_Click);
             this.Btn_Save.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Save.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
             this.Btn_Save.ForeColor = Color.Black;
-            this.Btn_Save.Location = new Point(12, 8);
+            this.Btn_Save.Location = new Point(174, 8);
             this.Btn_Save.Name = "Btn_Save";
             this.Btn_Save.Size = new Size(73, 23);
-            this.Btn_Save.TabIndex = 1;
+            this.Btn_Save.TabIndex = 3;
             this.Btn_Save.Text = "保存(&S)";
             this.Btn_Save.UseVisualStyleBackColor = false;
             this.Btn_Save.Click += new EventHandler(this.Btn_Save_Click);
             this.Btn_Refresh.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Refresh.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
             this.Btn_Refresh.ForeColor = Color.Black;
-            this.Btn_Refresh.Location = new Point(93, 8);
+            this.Btn_Refresh.Location = new Point(255, 8);
             this.Btn_Refresh.Name = "Btn_Refresh";
             this.Btn_Refresh.Size = new Size(73, 23);
-            this.Btn_Refresh.TabIndex = 2;
+            this.Btn_Refresh.TabIndex = 4;
             this.Btn_Refresh.Text = "刷新(&R)";
             this.Btn_Refresh.UseVisualStyleBackColor = false;
             this.Btn_Refresh.Click += new EventHandler(this.Btn_Refresh_Click);
             this.Btn_Close.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Close.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
             this.Btn_Close.ForeColor = Color.Black;
-            this.Btn_Close.Location = new Point(174, 8);
+            this.Btn_Close.Location = new Point(336, 8);
             this.Btn_Close.Name = "Btn_Close";
             this.Btn_Close.Size = new Size(73, 23);
-            this.Btn_Close.TabIndex = 3;
+            this.Btn_Close.TabIndex = 5;
             this.Btn_Close.Text = "关闭(&X)";
             this.Btn_Close.UseVisualStyleBackColor = false;
             this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
-            this.dgv_qp.AllowUserToAddRows = true;
+            this.dgv_qp.AllowUserToAddRows = false;
             this.dgv_qp.AllowUserToDeleteRows = true;
             this.dgv_qp.BackgroundColor = Color.White;
             this.dgv_qp.Dock = DockStyle.Fill;
             this.dgv_qp.Name = "dgv_qp";
             this.dgv_qp.Numno = true;
             this.dgv_qp.RowTemplate.Height = 23;
-            this.dgv_qp.TabIndex = 4;
+            this.dgv_qp.TabIndex = 6;
             this.dgv_qp.DataError += new DataGridViewDataErrorEventHandler(this.dgv_qp_DataError);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
