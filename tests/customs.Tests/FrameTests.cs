@@ -102,11 +102,19 @@ namespace customs.Tests
             {
                 MainTab.SelectedIndex = 1;
                 program.Frame.Activate();
+                program.Frame.BringToFront();
                 return button.PointToScreen(new Point(button.Width / 2, button.Height / 2));
             });
-            Process.Start("xdotool", "mousemove " + at.X + " " + at.Y + " click 1").WaitForExit();
-            FrmShowError error = Ui.WaitForm<FrmShowError>();
-            GlobaVariable.Var.ServerUrl = url;
+            FrmShowError error;
+            try
+            {
+                Process.Start("xdotool", "mousemove " + at.X + " " + at.Y + " click 1").WaitForExit();
+                error = Ui.WaitForm<FrmShowError>();
+            }
+            finally
+            {
+                GlobaVariable.Var.ServerUrl = url;
+            }
             Assert.StartsWith("出现意外错误", Ui.Get(() => Ui.Find<Label>(error, "lbl_msg").Text));
             Assert.NotEmpty(Ui.Get(() => Ui.Find<TextBox>(error, "txt_detail").Text));
             Ui.Do(() => error.Close());

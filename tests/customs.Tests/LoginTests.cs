@@ -19,7 +19,7 @@ namespace customs.Tests
             Assert.Equal(1, GlobaVariable.Var.Userid);
             Assert.Equal("否", GlobaVariable.Var.ifaudit);
             Assert.True(GlobaVariable.Var.SysCodeTable.Rows.Count > 0);
-            Assert.Equal(2, BaseOp.MyWork.Rows.Count);
+            Assert.Equal("内部消息", BaseOp.MyWork.Rows[0]["ConfigName"]);
             Assert.Same(program.Frame, Ui.Get(() => typeof(FrmLogin).Assembly.GetType("customs.Program").GetField("context", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null) is ApplicationContext c ? c.MainForm : null));
 
             FrmLogin login = Ui.Get(() => { FrmLogin f = new FrmLogin(); f.Show(); return f; });

@@ -91,6 +91,7 @@ namespace customs.Tests
             Ui.Click(Ui.Find<Button>(late, "Btn_Confirm"));
             Assert.Equal("滞纳金确认完成！", Ui.CloseMessage());
             Assert.Empty(Listed(late, "BillNo"));
+            Ui.Do(() => late.Close());
             Assert.Equal(new[] { 2, 1, 1, 1, 0, 0 }, Counts(LoadPage()));
 
             Ui.Click(Ui.Find<Control>(page, "Btn_SetMyWork"));
@@ -101,7 +102,9 @@ namespace customs.Tests
             Button third = Ui.Find<Button>(LoadPage(), "Btn_2");
             Assert.Equal(new object[] { true, "滞纳金确认", "3" }, Ui.Get(() => new[] { third.Visible, third.Text, third.Tag }));
             Ui.Click(third);
-            Ui.Do(() => Ui.WaitForm<FrmLatePayFee>(f => !f.TopLevel).Close());
+            late = Ui.WaitForm<FrmLatePayFee>();
+            Assert.False(Ui.Get(() => late.TopLevel));
+            Ui.Do(() => late.Close());
         }
     }
 }
