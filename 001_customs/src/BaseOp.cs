@@ -74,7 +74,7 @@ namespace customs
                 at = lines.Count;
             }
             lines.Insert(at, Key + "=" + Value);
-            File.WriteAllLines(IniFile, lines.ToArray(), Encoding.UTF8);
+            File.WriteAllLines(IniFile, lines.ToArray(), new UTF8Encoding(false));
         }
 
         private static DES Des(string Key)

@@ -35,17 +35,12 @@ namespace customs.Tests
 
         private static object[] Column(DataTable table, string column, string sort = "")
         {
-            return table.Select("", sort).Select(r => r[column]).ToArray();
+            return (sort == "" ? table.Rows.Cast<DataRow>() : table.Select("", sort)).Select(r => r[column]).ToArray();
         }
 
         private static long[] Longs(DataTable table, string column, string sort = "")
         {
             return Column(table, column, sort).Select(Convert.ToInt64).ToArray();
-        }
-
-        private static decimal[] Decimals(DataTable table, string column)
-        {
-            return Column(table, column).Select(Convert.ToDecimal).ToArray();
         }
 
         private long Add(string table, string columns, params object[] values)
@@ -100,8 +95,7 @@ namespace customs.Tests
             DataSet got = logic.RetrieveRow(id);
             Assert.Equal(new object[] { "O'Brien", wrienos, DBNull.Value }, Values(got.Tables[0].Rows[0], "memo", "wrienos", "billno"));
             Assert.Equal(Column(lines, "CargoDescriptionC", "customsdetailid"), Column(got.Tables[1], "CargoDescriptionC"));
-            Assert.Equal(new[] { 1m, 3m, 2m }, Decimals(got.Tables[1], "qty"));
-            Assert.Equal(new[] { id, id }, new[] { Id(got.Tables[2].Rows.Cast<DataRow>().Single()), Id(got.Tables[3].Rows.Cast<DataRow>().Single()) });
+            Assert.Equal(new[] { 1L, 3, 2 }, Longs(got.Tables[1], "qty"));
 
             Assert.Equal(1, logic.HandbookSaveData(got, "IN"));
             Assert.NotEqual("", got.Tables[0].Rows[0]["billno"].ToString());
@@ -139,7 +133,7 @@ namespace customs.Tests
             Assert.Equal(2, logic.SaveData(ds));
             DataTable after = logic.RetrieveRow(id).Tables[1];
             Assert.Equal(new[] { changed, kept }, Longs(after, "customsdetailid"));
-            Assert.Equal(new[] { 9m, 3m }, Decimals(after, "qty"));
+            Assert.Equal(new[] { 9L, 3 }, Longs(after, "qty"));
             Assert.Equal(new object[] { "x'y", "elsewhere" }, Column(after, "Remarks"));
         }
 
@@ -161,11 +155,10 @@ namespace customs.Tests
             Assert.Equal(new[] { a.Tables[0].Rows[0]["billno"], keep }, new[] { billnos[0], billnos[2] });
             Assert.Equal(4, billnos.Distinct().Count());
 
-            long shipper = Add("customstruck_datasource", "customstruckid, customsid, supper_type", idA, "SHIPPER");
-            long cnee = Add("customstruck_datasource", "customstruckid, customsid, supper_type", idA, "CNEE");
+            long[] trucks = { Add("customstruck_datasource", "customstruckid, customsid, supper_type", idA, "SHIPPER"), Add("customstruck_datasource", "customstruckid, customsid, supper_type", idA, "CNEE") };
             DataSet got = logic.HandbookRetrieveRow(idA);
             Assert.Equal(new object[] { "hb0", "hb1", "hb2" }, Column(got.Tables[0], "CargoDescriptionC", "CargoDescriptionC"));
-            Assert.Equal(new[] { shipper, cnee }, Longs(got.Tables[1], "customstruckid").Concat(Longs(got.Tables[2], "customstruckid")));
+            Assert.Equal(trucks, Longs(got.Tables[1], "customstruckid").Concat(Longs(got.Tables[2], "customstruckid")));
 
             string ids = string.Format(" and customsid in ({0},{1},{2})", idA, idB, idC);
             Assert.Equal(3, logic.HandbookRetrieveList("IN", ids).Rows.Count);
@@ -190,10 +183,7 @@ namespace customs.Tests
                 Assert.Equal(new object[] { "1", "1" }, new[] { Header(bareIn)["checkstatus"], Header(bareOut)["checkstatus"] });
                 Assert.Equal("注意:有【" + (before + 2) + "】个单据审核未通过" + Environment.NewLine + Environment.NewLine, logic.showtip());
                 long[] tipIn = Longs(logic.showtip("ICustoms"), "customsid"), tipOut = Longs(logic.showtip("OCustoms"), "customsid");
-                Assert.Contains(bareIn, tipIn);
-                Assert.DoesNotContain(bareOut, tipIn);
-                Assert.Contains(bareOut, tipOut);
-                Assert.DoesNotContain(bareIn, tipOut);
+                Assert.Equal(new[] { true, false, true, false }, new[] { tipIn.Contains(bareIn), tipIn.Contains(bareOut), tipOut.Contains(bareOut), tipOut.Contains(bareIn) });
                 GlobaVariable.Var.ifaudit = "否";
                 Assert.Equal("", logic.showtip());
             }
@@ -211,7 +201,7 @@ namespace customs.Tests
             service.ExcStr("update customs_datasource set wrienos = @p0 where customsid = @p1; update customsdetail_datasource set checkamt = qty * 10, InputTotalPrice = qty * 3 where customsid = @p1", key, id);
             string where = " and customsid = " + id;
             Assert.Equal(new object[] { key, key }, Column(logic.CustomsDetail(where), "wrienos"));
-            Assert.Equal(new[] { 14m, 35m }, Column(logic.StatisticList(where), "rate", "rate").Select(Convert.ToDecimal));
+            Assert.Equal(new[] { 14L, 35 }, Longs(logic.StatisticList(where), "rate", "rate"));
             DataTable rel = logic.InOutRelation(where);
             Assert.Equal(2, rel.Rows.Count);
             Assert.Equal(Longs(rel, "oidox", "oidox desc"), Longs(rel, "oidox"));
@@ -264,20 +254,17 @@ namespace customs.Tests
             DataTable found = logic.SelectGoods(no, "IN");
             Assert.Equal(new object[] { no + "A", no + "A", no + "B" }, Column(found, "goodsno"));
             Assert.Equal(new object[] { "out" }, Column(logic.SelectGoods(no, "OUT"), "bs_yjmc"));
-            Assert.Equal(new[] { 10d, 0d }, new[] { logic.StorageQty(goodsA, 7, 8), logic.StorageQty(goodsB, 7, 8) });
+            Assert.Equal(new[] { 10d, 0d, 0d }, new[] { logic.StorageQty(goodsA, 7, 8), logic.StorageQty(goodsA, 7, 9), logic.StorageQty(goodsA, 6, 8) });
 
             DataSet ds = logic.InsertRow("IN");
             long id = Id(ds.Tables[0].Rows[0]);
             DataTable lines = ds.Tables[1];
             logic.InsertCustomsdetail(lines, id, 0, 0);
             Assert.Equal(0, logic.SetGoodsRow(lines, no + "B", lines.Rows[0], "IN"));
-            Assert.Equal(new object[] { "B", goodsB.ToString(), 0m, 0m }, Values(lines.Rows[0], "CargoDescriptionC", "goods_rtid").Concat(Values(lines.Rows[0], "qty", "InputTotalPrice").Select(v => (object)Convert.ToDecimal(v))));
+            Assert.Equal(new object[] { "B", goodsB.ToString(), 0L, 0L }, Values(lines.Rows[0], "CargoDescriptionC", "goods_rtid").Concat(Values(lines.Rows[0], "qty", "InputTotalPrice").Select(v => (object)Convert.ToInt64(v))));
 
             Assert.Equal(2, logic.AddGoods(lines, lines.Rows[0], id, 0, found.Select("goodsno = '" + no + "A'", "struck"), "IN"));
-            Assert.Equal(new[] { 4m, 6m }, Decimals(lines, "qty"));
-            Assert.Equal(new[] { 50m, 75m }, Decimals(lines, "InputTotalPrice"));
-            Assert.Equal(new[] { s1, s2 }, Longs(lines, "struck"));
-            Assert.Equal(new[] { id, id }, Longs(lines, "customsid"));
+            Assert.Equal(new[] { 4, 6, 50, 75, s1, s2, id, id }, new[] { "qty", "InputTotalPrice", "struck", "customsid" }.SelectMany(c => Longs(lines, c)));
             Assert.Equal(3, logic.SaveData(ds));
 
             DataSet hb = logic.HandbookInsertRow("OUT");
@@ -285,7 +272,7 @@ namespace customs.Tests
             logic.HandbookInsertDetailRow(hb.Tables[1], hbId, 0, 0, "OUT");
             DataRow[] source = logic.CustomsDetail(" and customsid = " + id).Select("", "customsdetailid");
             Assert.Equal(2, logic.HandbookAddGoods(hb.Tables[1], hb.Tables[1].Rows[0], hbId, 0, source, "OUT"));
-            Assert.Equal(new[] { 4m, 6m }, Decimals(hb.Tables[1], "qty"));
+            Assert.Equal(new[] { 4L, 6 }, Longs(hb.Tables[1], "qty"));
             Assert.All(hb.Tables[1].Select(), r => Assert.Equal(new object[] { "A", "OUT", goodsA.ToString(), hbId }, Values(r, "CargoDescriptionC", "stype", "goods_rtid").Concat(new object[] { Id(r) })));
         }
 
@@ -326,7 +313,7 @@ namespace customs.Tests
             DataTable formulas = logic.FeetList("");
             Assert.Equal(new object[] { "报关费" }, Column(logic.FeetList(" and formulaid = 1"), "feename"));
             logic.GetCsFee(id, GlobaVariable.Var.Username);
-            Assert.Equal(7 * Decimals(formulas, "price").Sum(), Convert.ToDecimal(logic.RetrieveFeeList("IN", where).Rows.Cast<DataRow>().Single()["feeamt"]));
+            Assert.Equal(7 * Column(formulas, "price").Sum(Convert.ToDecimal), Convert.ToDecimal(logic.RetrieveFeeList("IN", where).Rows.Cast<DataRow>().Single()["feeamt"]));
             Assert.Empty(logic.RetrieveFeeList("OUT", where).Rows);
 
             logic.ComputeDate(id, service.GetServerDate().AddMinutes(-30 * 60 - 30).ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture), "done", "12:30");

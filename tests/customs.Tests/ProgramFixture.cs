@@ -31,7 +31,8 @@ namespace customs.Tests
             server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}/customs.db\" {3} \"{2}/mail\"", exe, Port, Dir, SmtpPort))
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             });
             Assert.Equal("listening", server.StandardOutput.ReadLine());
             BaseOp.IniFile = Path.Combine(Dir, "customs.ini");
