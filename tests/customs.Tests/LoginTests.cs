@@ -31,5 +31,19 @@ namespace customs.Tests
             Assert.True(Ui.Get(() => login.Visible));
             Ui.Do(() => login.Close());
         }
+
+        [Fact]
+        public void SettingsKeepEachSectionsKeysAndDesHandsBackPlainText()
+        {
+            BaseOp.WriteIniData("first", "key", "1");
+            BaseOp.WriteIniData("second", "key", "2");
+            BaseOp.WriteIniData("first", "key", "3");
+            Assert.Equal(new[] { "3", "2", "none" }, new[] { BaseOp.ReadIniData("first", "key", ""), BaseOp.ReadIniData("second", "key", ""), BaseOp.ReadIniData("first", "other", "none") });
+            string secret = BaseOp.Encryptdes("8090", "com");
+            Assert.NotEqual("8090", secret);
+            Assert.Equal("8090", BaseOp.Decryptdes(secret, "com"));
+            Assert.Equal(secret, BaseOp.Decryptdes(secret, "other"));
+            Assert.Equal("127.0.0.1", BaseOp.Decryptdes("127.0.0.1", "com"));
+        }
     }
 }
