@@ -6,7 +6,6 @@ namespace customs
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Globalization;
     using System.IO;
     using System.Text;
     using System.Windows.Forms;
@@ -18,39 +17,10 @@ namespace customs
     public class FrmCreateReport : FrmBase
     {
         /// <summary>
-        /// The header fields the document shows first, with their captions, in this order.
+        /// The goods columns each goods line shows, in this order.
         /// </summary>
-        private static readonly string[][] HeadColumns = new string[][]
-        {
-            new string[] { "billno", "单据编号" },
-            new string[] { "stype", "类型" },
-            new string[] { "customsdate", "报关日期" },
-            new string[] { "declareno", "报关单号" },
-            new string[] { "supper_name", "客户名称" },
-            new string[] { "contractno", "合同号" },
-            new string[] { "tradename", "经营单位" },
-            new string[] { "vessel", "船名" },
-            new string[] { "voyage", "航次" },
-            new string[] { "currency", "币制" },
-            new string[] { "packno", "件数" },
-            new string[] { "gweight", "毛重" }
-        };
+        private static readonly string[] GoodsColumns = { "CargoDescriptionC", "CargoHSCode", "MaterialCode", "qty", "qtyunit", "InputPrice", "InputTotalPrice" };
 
-        /// <summary>
-        /// The goods columns the document shows, with their captions, in this order.
-        /// </summary>
-        private static readonly string[][] GoodsColumns = new string[][]
-        {
-            new string[] { "CargoDescriptionC", "品名" },
-            new string[] { "CargoHSCode", "商品编码" },
-            new string[] { "MaterialCode", "料号" },
-            new string[] { "qty", "数量" },
-            new string[] { "qtyunit", "单位" },
-            new string[] { "InputPrice", "单价" },
-            new string[] { "InputTotalPrice", "总价" }
-        };
-
-        private IContainer components;
         private MyPanel TopPanel;
         private Label label1;
         private ComboBox cmb_type;
@@ -69,168 +39,58 @@ namespace customs
             this.cmb_type.SelectedIndex = 0;
         }
 
-        private void cmb_type_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            this.LoadList();
-        }
-
         private void Btn_Query_Click(object sender, EventArgs e)
         {
-            this.LoadList();
-        }
-
-        private void LoadList()
-        {
-            string stype = Convert.ToString(this.cmb_type.SelectedItem);
-            this.dgv_list.DataSource = new CustomsLogic().RetrieveRowList(stype, "");
-            // The list shows the main header fields under their captions.
-            foreach (DataGridViewColumn col in this.dgv_list.Columns)
-            {
-                col.Visible = IsHeadColumn(col.Name);
-                foreach (string[] head in HeadColumns)
-                {
-                    if (string.Equals(head[0], col.Name, StringComparison.OrdinalIgnoreCase))
-                    {
-                        col.HeaderText = head[1];
-                    }
-                }
-            }
+            this.dgv_list.DataSource = new CustomsLogic().RetrieveRowList(Convert.ToString(this.cmb_type.SelectedItem), "");
         }
 
         private void Btn_Create_Click(object sender, EventArgs e)
         {
-            DataRowView current = this.dgv_list.CurrentRow == null ? null : this.dgv_list.CurrentRow.DataBoundItem as DataRowView;
-            if (current == null)
+            if (this.dgv_list.CurrentRow == null)
             {
                 BaseOp.Msg("请先选择一张报关单！");
                 return;
             }
-            long customsid = Convert.ToInt64(current["customsid"]);
+            DataRowView current = (DataRowView)this.dgv_list.CurrentRow.DataBoundItem;
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                dialog.Title = "生成单证";
-                dialog.Filter = "文本文件(*.txt)|*.txt|所有文件(*.*)|*.*";
-                dialog.FileName = MakeFileName(current.Row.Table.Columns.Contains("billno") ? Convert.ToString(current["billno"]) : "") + ".txt";
-                if (dialog.ShowDialog(this) != DialogResult.OK)
+                dialog.Filter = "文本文件(*.txt)|*.txt";
+                dialog.FileName = current["billno"] + ".txt";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    return;
+                    WriteReport(Convert.ToInt64(current["customsid"]), dialog.FileName);
+                    BaseOp.Msg("单证已生成：" + dialog.FileName);
                 }
-                try
-                {
-                    WriteReport(customsid, dialog.FileName);
-                }
-                catch (Exception ex)
-                {
-                    BaseOp.Msg("单证生成失败：" + ex.Message);
-                    return;
-                }
-                BaseOp.Msg("单证已生成：" + dialog.FileName);
             }
-        }
-
-        private static string MakeFileName(string billno)
-        {
-            string name = billno.Trim().Length > 0 ? billno.Trim() : "单证";
-            foreach (char c in Path.GetInvalidFileNameChars())
-            {
-                name = name.Replace(c, '_');
-            }
-            return name;
         }
 
         /// <summary>
-        /// Writes the declaration's document to the path as UTF-8 text: the main header fields
-        /// under their captions, the other filled-in ones under their column names, then a
-        /// heading line and one tab-separated line per goods row.
+        /// Writes the declaration's document: each header field that holds a value, then one
+        /// tab-separated line per goods row.
         /// </summary>
         public static void WriteReport(long customsid, string path)
         {
             DataSet ds = new CustomsLogic().RetrieveRow(customsid);
-            if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+            StringBuilder sb = new StringBuilder("报关单证" + Environment.NewLine);
+            DataRow head = ds.Tables[0].Rows[0];
+            foreach (DataColumn col in ds.Tables[0].Columns)
             {
-                throw new Exception("找不到报关单（ID " + customsid + "）");
-            }
-            DataTable head = ds.Tables[0];
-            DataRow row = head.Rows[0];
-            StringBuilder sb = new StringBuilder();
-            sb.AppendLine("报关单证");
-            sb.AppendLine(new string('=', 40));
-            foreach (string[] col in HeadColumns)
-            {
-                sb.AppendLine(col[1] + "：" + (head.Columns.Contains(col[0]) ? FieldText(row[col[0]]) : ""));
-            }
-            // Every other header field that holds a value follows under its column name.
-            foreach (DataColumn col in head.Columns)
-            {
-                string value = FieldText(row[col]);
-                if (value.Length > 0 && col.ColumnName != "customsid" && !IsHeadColumn(col.ColumnName))
+                if (head[col].ToString().Length > 0)
                 {
-                    sb.AppendLine(col.ColumnName + "：" + value);
+                    sb.AppendLine(col.ColumnName + "：" + head[col]);
                 }
             }
-            sb.AppendLine();
-            sb.AppendLine("商品明细");
-            sb.AppendLine(new string('-', 40));
-            DataTable goods = ds.Tables.Count > 1 ? ds.Tables[1] : new DataTable();
-            StringBuilder line = new StringBuilder("序号");
-            foreach (string[] col in GoodsColumns)
+            sb.AppendLine().AppendLine("商品明细").AppendLine(string.Join("\t", GoodsColumns));
+            foreach (DataRow goods in ds.Tables[1].Rows)
             {
-                line.Append('\t').Append(col[1]);
+                sb.AppendLine(string.Join("\t", Array.ConvertAll(GoodsColumns, c => goods[c].ToString())));
             }
-            sb.AppendLine(line.ToString());
-            int no = 0;
-            foreach (DataRow detail in goods.Rows)
-            {
-                no++;
-                line = new StringBuilder(no.ToString());
-                foreach (string[] col in GoodsColumns)
-                {
-                    line.Append('\t').Append(goods.Columns.Contains(col[0]) ? FieldText(detail[col[0]]) : "");
-                }
-                sb.AppendLine(line.ToString());
-            }
-            sb.AppendLine(new string('-', 40));
-            sb.AppendLine("共 " + no + " 行商品");
             File.WriteAllText(path, sb.ToString(), Encoding.UTF8);
-        }
-
-        private static bool IsHeadColumn(string name)
-        {
-            foreach (string[] col in HeadColumns)
-            {
-                if (string.Equals(col[0], name, StringComparison.OrdinalIgnoreCase))
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
-        private static string FieldText(object value)
-        {
-            if (value == null || value == DBNull.Value)
-            {
-                return "";
-            }
-            if (value is DateTime)
-            {
-                return ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
-            }
-            return Convert.ToString(value, CultureInfo.InvariantCulture).Replace("\r", " ").Replace("\n", " ").Replace("\t", " ");
         }
 
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             base.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -269,7 +129,7 @@ namespace customs
             this.cmb_type.Name = "cmb_type";
             this.cmb_type.Size = new Size(90, 20);
             this.cmb_type.TabIndex = 1;
-            this.cmb_type.SelectedIndexChanged += new EventHandler(this.cmb_type_SelectedIndexChanged);
+            this.cmb_type.SelectedIndexChanged += new EventHandler(this.Btn_Query_Click);
             this.Btn_Query.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Query.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
             this.Btn_Query.ForeColor = Color.Black;
