@@ -20,7 +20,6 @@ namespace customs.setsystem
         private MyButton Btn_Add;
         private MyButton Btn_Delete;
         private MyButton Btn_Save;
-        private MyButton Btn_Refresh;
         private MyButton Btn_Close;
         private MyDataGridView dgv_qp;
         private DataTable table;
@@ -124,11 +123,6 @@ namespace customs.setsystem
             return true;
         }
 
-        private void Btn_Refresh_Click(object sender, EventArgs e)
-        {
-            this.LoadData();
-        }
-
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             base.Close();
@@ -157,7 +151,6 @@ namespace customs.setsystem
             this.Btn_Add = new MyButton();
             this.Btn_Delete = new MyButton();
             this.Btn_Save = new MyButton();
-            this.Btn_Refresh = new MyButton();
             this.Btn_Close = new MyButton();
             this.dgv_qp = new MyDataGridView();
             this.TopPanel.SuspendLayout();
@@ -167,7 +160,6 @@ namespace customs.setsystem
             this.TopPanel.Controls.Add(this.Btn_Add);
             this.TopPanel.Controls.Add(this.Btn_Delete);
             this.TopPanel.Controls.Add(this.Btn_Save);
-            this.TopPanel.Controls.Add(this.Btn_Refresh);
             this.TopPanel.Controls.Add(this.Btn_Close);
             this.TopPanel.Dock = DockStyle.Top;
             this.TopPanel.ForeColor = Color.Black;
@@ -205,20 +197,10 @@ namespace customs.setsystem
             this.Btn_Save.Text = "保存(&S)";
             this.Btn_Save.UseVisualStyleBackColor = false;
             this.Btn_Save.Click += new EventHandler(this.Btn_Save_Click);
-            this.Btn_Refresh.AccessibleRole = AccessibleRole.PushButton;
-            this.Btn_Refresh.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
-            this.Btn_Refresh.ForeColor = Color.Black;
-            this.Btn_Refresh.Location = new Point(255, 8);
-            this.Btn_Refresh.Name = "Btn_Refresh";
-            this.Btn_Refresh.Size = new Size(73, 23);
-            this.Btn_Refresh.TabIndex = 4;
-            this.Btn_Refresh.Text = "刷新(&R)";
-            this.Btn_Refresh.UseVisualStyleBackColor = false;
-            this.Btn_Refresh.Click += new EventHandler(this.Btn_Refresh_Click);
             this.Btn_Close.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Close.BackColor = Color.FromArgb(0xef, 0xef, 0xef);
             this.Btn_Close.ForeColor = Color.Black;
-            this.Btn_Close.Location = new Point(336, 8);
+            this.Btn_Close.Location = new Point(255, 8);
             this.Btn_Close.Name = "Btn_Close";
             this.Btn_Close.Size = new Size(73, 23);
             this.Btn_Close.TabIndex = 5;
