@@ -20,6 +20,14 @@ namespace customs
         public static DataTable MyWork = new DataTable();
 
         /// <summary>
+        /// Reads the logged-in user's shortcuts into MyWork.
+        /// </summary>
+        public static void LoadMyWork()
+        {
+            MyWork = new CallService().ReturnDataTable("select ConfigName,ModuleXh from Customs_MyWork where UserId=@p0 order by OrderNo", GlobaVariable.Var.Userid);
+        }
+
+        /// <summary>
         /// The settings file beside the program.
         /// </summary>
         public static string IniFile = Path.Combine(Application.StartupPath, "customs.ini");

@@ -48,7 +48,7 @@ namespace customs
             GlobaVariable.Var.ifaudit = dt.Rows[0]["ifaudit"].ToString();
             GlobaVariable.Var.SysCodeTable = serve.ReturnDataTable("select * from sys_code");
             GlobaVariable.Var.TipUrl = GlobaVariable.Var.ServerUrl + "/Print/Tip/申报台账说明.png";
-            BaseOp.MyWork = serve.ReturnDataTable("select ConfigName,ModuleXh from Customs_MyWork where UserId=@p0 order by OrderNo", GlobaVariable.Var.Userid);
+            BaseOp.LoadMyWork();
             // The main window takes over the message loop, so closing the login form goes on.
             FrmFrame frm = new FrmFrame();
             Program.context.MainForm = frm;

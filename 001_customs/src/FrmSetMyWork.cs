@@ -93,9 +93,8 @@ namespace customs
                 args[p + 1] = this.ConfigName(rows[i]["ModuleXh"]) ?? rows[i]["ModuleName"].ToString();
                 args[p + 2] = i + 1;
             }
-            CallService serve = new CallService();
-            serve.ExcStr(sql.ToString(), args);
-            BaseOp.MyWork = serve.ReturnDataTable("select ConfigName,ModuleXh from Customs_MyWork where UserId=@p0 order by OrderNo", GlobaVariable.Var.Userid);
+            new CallService().ExcStr(sql.ToString(), args);
+            BaseOp.LoadMyWork();
             BaseOp.Msg("保存完成！");
             base.Close();
         }

@@ -25,11 +25,6 @@ namespace customs.Tests
             get { return Ui.Find<TabControl>(program.Frame, "MainTab"); }
         }
 
-        private T Page<T>() where T : UserControl
-        {
-            return Ui.Get(() => MainTab.TabPages.Cast<TabPage>().Select(p => p.Controls[0]).OfType<T>().Single());
-        }
-
         [Fact]
         public void ServerSettingsAreCheckedSavedAndTested()
         {
@@ -63,7 +58,7 @@ namespace customs.Tests
             Assert.Equal(new[] { typeof(UserMyWork), typeof(UserCustoms), typeof(UserBaseData), typeof(UserFee), typeof(UserSystem), typeof(UserHelpTool) },
                 Ui.Get(() => MainTab.TabPages.Cast<TabPage>().Take(6).Select(p => p.Controls[0].GetType()).ToArray()));
             int tabs = Ui.Get(() => MainTab.TabCount);
-            Ui.Click(Ui.Find<Button>(Page<UserSystem>(), "myFlatButton3"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "myFlatButton3"));
             FrmSetQp qp = Ui.WaitForm<FrmSetQp>();
             Assert.Equal(tabs + 1, Ui.Get(() => MainTab.TabCount));
             Assert.Same(qp, Ui.Get(() => MainTab.SelectedTab.Controls[0]));
@@ -75,7 +70,7 @@ namespace customs.Tests
         [Fact]
         public void ModuleButtonsOpenTheirWindowByNumberOrNameAndNameTheOthers()
         {
-            Button shortcut = Ui.Find<Button>(Page<UserMyWork>(), "Btn_0");
+            Button shortcut = Ui.Find<Button>(program.Page<UserMyWork>(), "Btn_0");
             Assert.Equal("1", Ui.Get(() => shortcut.Tag));
             Ui.Click(shortcut);
             FrmTrend trend = Ui.WaitForm<FrmTrend>();
@@ -86,9 +81,9 @@ namespace customs.Tests
             FrmSetQp qp = Ui.WaitForm<FrmSetQp>();
             Ui.Do(() => qp.Close());
 
-            Ui.Click(Ui.Find<Button>(Page<UserCustoms>(), "Btn_0"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserCustoms>(), "Btn_0"));
             Assert.Equal("【企业备案】模块不在本程序中！", Ui.CloseMessage());
-            Ui.Click(Ui.Find<Button>(Page<UserBaseData>(), "Btn_5"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserBaseData>(), "Btn_5"));
             Assert.Equal("【新增】模块不在本程序中！", Ui.CloseMessage());
         }
 
@@ -97,7 +92,7 @@ namespace customs.Tests
         {
             string url = GlobaVariable.Var.ServerUrl;
             GlobaVariable.Var.ServerUrl = "http://127.0.0.1:1";
-            Button button = Ui.Find<Button>(Page<UserCustoms>(), "Btn_0");
+            Button button = Ui.Find<Button>(program.Page<UserCustoms>(), "Btn_0");
             Point at = Ui.Get(() =>
             {
                 MainTab.SelectedIndex = 1;
@@ -118,7 +113,7 @@ namespace customs.Tests
             Assert.StartsWith("出现意外错误", Ui.Get(() => Ui.Find<Label>(error, "lbl_msg").Text));
             Assert.NotEmpty(Ui.Get(() => Ui.Find<TextBox>(error, "txt_detail").Text));
             Ui.Do(() => error.Close());
-            Ui.Click(Ui.Find<Button>(Page<UserCustoms>(), "Btn_0"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserCustoms>(), "Btn_0"));
             Assert.Equal("【企业备案】模块不在本程序中！", Ui.CloseMessage());
             Assert.True(Ui.Get(() => program.Frame.Visible));
         }

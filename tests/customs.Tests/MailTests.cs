@@ -18,8 +18,7 @@ namespace customs.Tests
 
         private Form Open<T>(string button) where T : Form
         {
-            UserHelpTool page = Ui.Get(() => Ui.Find<TabControl>(program.Frame, "MainTab").TabPages.Cast<TabPage>().Select(p => p.Controls[0]).OfType<UserHelpTool>().Single());
-            Ui.Click(Ui.Field<Control>(page, button));
+            Ui.Click(Ui.Field<Control>(program.Page<UserHelpTool>(), button));
             return Ui.WaitForm<T>();
         }
 

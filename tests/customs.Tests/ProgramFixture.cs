@@ -55,6 +55,14 @@ namespace customs.Tests
             Frame = Ui.WaitForm<FrmFrame>();
         }
 
+        /// <summary>
+        /// The main window's page of that type.
+        /// </summary>
+        public T Page<T>() where T : UserControl
+        {
+            return Ui.Get(() => Ui.Find<TabControl>(Frame, "MainTab").TabPages.Cast<TabPage>().Select(p => p.Controls[0]).OfType<T>().Single());
+        }
+
         private static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);

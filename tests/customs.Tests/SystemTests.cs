@@ -20,15 +20,10 @@ namespace customs.Tests
             this.program = program;
         }
 
-        private T Page<T>() where T : UserControl
-        {
-            return Ui.Get(() => Ui.Find<TabControl>(program.Frame, "MainTab").TabPages.Cast<TabPage>().Select(p => p.Controls[0]).OfType<T>().Single());
-        }
-
         [Fact]
         public void BackupLeavesADatedFileBesideTheDatabase()
         {
-            Ui.Click(Ui.Find<Button>(Page<UserSystem>(), "Btn_DatabaseBackup"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "Btn_DatabaseBackup"));
             string text = Ui.CloseMessage();
             Assert.StartsWith("数据库备份完成：customs_", text);
             Assert.True(new FileInfo(Path.Combine(program.Dir, text.Split('：')[1])).Length > 0);
@@ -42,7 +37,7 @@ namespace customs.Tests
             {
                 File.Delete(Path.Combine(Application.StartupPath, file));
             }
-            Ui.Click(Ui.Find<Button>(Page<UserSystem>(), "Btn_UpPrograme"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "Btn_UpPrograme"));
             FrmFileup up = Ui.WaitForm<FrmFileup>();
             Assert.Equal("程序升级完成，共更新 " + files.Length + " 个文件！", Ui.CloseMessage());
             foreach (string file in files)
@@ -64,7 +59,7 @@ namespace customs.Tests
             ds.Tables[1].Rows[0]["CargoDescriptionC"] = "无缝钢管";
             logic.HandbookSaveData(ds, "IN");
 
-            Ui.Click(Ui.Find<Button>(Page<UserSystem>(), "Btn_CreatReport"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "Btn_CreatReport"));
             FrmCreateReport report = Ui.WaitForm<FrmCreateReport>();
             Assert.Contains(id, Ui.Get(() => ((DataTable)Ui.Find<DataGridView>(report, "dgv_list").DataSource).Rows.Cast<DataRow>().Select(r => (long)r["customsid"]).ToArray()));
             string path = Path.Combine(program.Dir, "report.txt");
@@ -78,14 +73,14 @@ namespace customs.Tests
         [Fact]
         public void SettingsTableRowEditedAndSavedIsThereAfterReopening()
         {
-            Ui.Click(Ui.Find<Button>(Page<UserSystem>(), "myFlatButton3"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "myFlatButton3"));
             FrmSetQp qp = Ui.WaitForm<FrmSetQp>();
             Ui.Do(() => ((DataTable)Ui.Find<DataGridView>(qp, "dgv_qp").DataSource).Rows[0]["QpName"] = "改过的幂表");
             Ui.Click(Ui.Find<Button>(qp, "Btn_Save"));
             Assert.Equal("保存完成！", Ui.CloseMessage());
             Ui.Do(() => qp.Close());
 
-            Ui.Click(Ui.Find<Button>(Page<UserSystem>(), "myFlatButton3"));
+            Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "myFlatButton3"));
             qp = Ui.WaitForm<FrmSetQp>();
             Assert.Equal("改过的幂表", Ui.Get(() => ((DataTable)Ui.Find<DataGridView>(qp, "dgv_qp").DataSource).Rows[0]["QpName"]));
             Ui.Do(() => qp.Close());
