@@ -12,8 +12,8 @@ namespace customs
 
     /// <summary>
     /// 程序升级: reads the list of update files that the server publishes (Update/update.txt, one
-    /// name a line), downloads each one and writes it into the program's folder when its bytes
-    /// differ from the local copy.
+    /// name a line), downloads each one and writes it into the program's folder, where its
+    /// settings file lies, when its bytes differ from the local copy.
     /// </summary>
     public class FrmFileup : FrmBase
     {
@@ -54,7 +54,7 @@ namespace customs
                 {
                     this.BackWork.ReportProgress(i * 100 / files.Length, files[i]);
                     byte[] data = client.DownloadData(url + Uri.EscapeDataString(files[i]));
-                    string path = Path.Combine(Application.StartupPath, files[i]);
+                    string path = Path.Combine(Path.GetDirectoryName(BaseOp.IniFile), files[i]);
                     if (!File.Exists(path) || !File.ReadAllBytes(path).SequenceEqual(data))
                     {
                         File.WriteAllBytes(path, data);

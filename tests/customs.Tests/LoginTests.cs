@@ -25,9 +25,11 @@ namespace customs.Tests
             FrmLogin login = Ui.Get(() => { FrmLogin f = new FrmLogin(); f.Show(); return f; });
             Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
             Assert.Equal("请输入用户名！", Ui.CloseMessage());
+            Ui.WaitClick();
             Ui.Do(() => { Ui.Find<TextBox>(login, "txt_user").Text = "admin"; Ui.Find<TextBox>(login, "txt_pwd").Text = "wrong"; });
             Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
             Assert.Equal("用户名或密码错误！", Ui.CloseMessage());
+            Ui.WaitClick();
             Assert.True(Ui.Get(() => login.Visible));
             Ui.Do(() => login.Close());
         }

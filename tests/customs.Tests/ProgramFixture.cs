@@ -14,7 +14,7 @@ namespace customs.Tests
     /// <summary>
     /// Starts the server stand-in on free ports with a new database, points the settings file at
     /// it, runs the program's own Program.Main on a UI thread and logs in as admin through its
-    /// login window, as a user would.
+    /// login window, as a user would. If that fails, the server is stopped.
     /// </summary>
     public sealed class ProgramFixture : IDisposable
     {
@@ -34,25 +34,48 @@ namespace customs.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             });
-            Assert.Equal("listening", server.StandardOutput.ReadLine());
-            BaseOp.IniFile = Path.Combine(Dir, "customs.ini");
-            BaseOp.WriteIniData("customs", "strUrl", "127.0.0.1");
-            BaseOp.WriteIniData("customs", "strPort", Port.ToString());
-
-            Thread thread = new Thread(() => typeof(FrmLogin).Assembly.EntryPoint.Invoke(null, null));
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            FrmLogin login = Ui.WaitForm<FrmLogin>();
-            while (!login.IsHandleCreated)
+            try
             {
-                Thread.Sleep(100);
+                Assert.Equal("listening", server.StandardOutput.ReadLine());
+                BaseOp.IniFile = Path.Combine(Dir, "customs.ini");
+                BaseOp.WriteIniData("customs", "strUrl", "127.0.0.1");
+                BaseOp.WriteIniData("customs", "strPort", Port.ToString());
+
+                // Ui.Target is made on the program's thread once its message loop runs, so that
+                // every call and click of the tests goes through that loop.
+                Thread thread = new Thread(() =>
+                {
+                    EventHandler ready = null;
+                    ready = delegate
+                    {
+                        Application.Idle -= ready;
+                        Control target = new Control();
+                        target.Handle.ToString();
+                        Ui.Target = target;
+                    };
+                    try
+                    {
+                        Application.Idle += ready;
+                        typeof(FrmLogin).Assembly.EntryPoint.Invoke(null, null);
+                    }
+                    catch (Exception ex)
+                    {
+                        Ui.ProgramError = ex is TargetInvocationException ? ex.InnerException : ex;
+                    }
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
+                FrmLogin login = Ui.WaitForm<FrmLogin>();
+                Ui.Do(() => { Ui.Find<TextBox>(login, "txt_user").Text = "admin"; Ui.Find<TextBox>(login, "txt_pwd").Text = "123456"; });
+                Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
+                Frame = Ui.WaitForm<FrmFrame>();
             }
-            login.Invoke((Action)(() => Ui.Target = new Control()));
-            login.Invoke((Action)(() => Ui.Target.Handle.ToString()));
-            Ui.Do(() => { Ui.Find<TextBox>(login, "txt_user").Text = "admin"; Ui.Find<TextBox>(login, "txt_pwd").Text = "123456"; });
-            Ui.Click(Ui.Find<Button>(login, "Btn_Login"));
-            Frame = Ui.WaitForm<FrmFrame>();
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         /// <summary>
@@ -74,7 +97,11 @@ namespace customs.Tests
 
         public void Dispose()
         {
-            server.Kill();
+            if (!server.HasExited)
+            {
+                server.Kill();
+                server.WaitForExit();
+            }
             Directory.Delete(Dir, true);
         }
     }
@@ -92,6 +119,13 @@ namespace customs.Tests
     {
         public static Control Target;
 
+        /// <summary>
+        /// What ended the program's thread, if anything did.
+        /// </summary>
+        public static Exception ProgramError;
+
+        private static IAsyncResult lastClick;
+
         public static void Do(Action action)
         {
             Target.Invoke(action);
@@ -108,7 +142,36 @@ namespace customs.Tests
         public static void Click(Control control)
         {
             MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            (Target ?? control).BeginInvoke((Action)(() => onClick.Invoke(control, new object[] { EventArgs.Empty })));
+            lastClick = Target.BeginInvoke((Action)(() => onClick.Invoke(control, new object[] { EventArgs.Empty })));
+        }
+
+        /// <summary>
+        /// Waits until the last click has returned, and throws what it threw.
+        /// </summary>
+        public static void WaitClick()
+        {
+            Target.EndInvoke(lastClick);
+        }
+
+        /// <summary>
+        /// What the last click did: not run yet, done, or the exception it threw, which the
+        /// message loop does not show for a posted call.
+        /// </summary>
+        private static string ClickResult()
+        {
+            if (lastClick == null || !lastClick.IsCompleted)
+            {
+                return lastClick == null ? "none" : "not run";
+            }
+            try
+            {
+                WaitClick();
+                return "done";
+            }
+            catch (Exception ex)
+            {
+                return ex.ToString();
+            }
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
@@ -128,16 +191,22 @@ namespace customs.Tests
         {
             for (int i = 0; i < 300; i++)
             {
-                T form = Target == null
-                    ? Application.OpenForms.OfType<T>().FirstOrDefault()
-                    : Get(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => match == null || match(f)));
+                if (ProgramError != null)
+                {
+                    throw new InvalidOperationException("the program's thread ended", ProgramError);
+                }
+                T form = Target == null ? null : Get(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => match == null || match(f)));
                 if (form != null)
                 {
                     return form;
                 }
                 Thread.Sleep(100);
             }
-            throw new TimeoutException("no " + typeof(T).Name + "; open: " + Get(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name))));
+            if (Target == null)
+            {
+                throw new TimeoutException("no " + typeof(T).Name + "; the program's thread made no window");
+            }
+            throw new TimeoutException("no " + typeof(T).Name + "; open: " + Get(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name))) + "; last click: " + ClickResult());
         }
 
         /// <summary>

@@ -33,16 +33,12 @@ namespace customs.Tests
         public void UpgradeDownloadsThePublishedFilesOnce()
         {
             string[] files = new WebClient().DownloadString(GlobaVariable.Var.ServerUrl + "/Update/update.txt").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string file in files)
-            {
-                File.Delete(Path.Combine(Application.StartupPath, file));
-            }
             Ui.Click(Ui.Find<Button>(program.Page<UserSystem>(), "Btn_UpPrograme"));
             FrmFileup up = Ui.WaitForm<FrmFileup>();
             Assert.Equal("程序升级完成，共更新 " + files.Length + " 个文件！", Ui.CloseMessage());
             foreach (string file in files)
             {
-                Assert.Equal(new WebClient().DownloadData(GlobaVariable.Var.ServerUrl + "/Update/" + file), File.ReadAllBytes(Path.Combine(Application.StartupPath, file)));
+                Assert.Equal(new WebClient().DownloadData(GlobaVariable.Var.ServerUrl + "/Update/" + file), File.ReadAllBytes(Path.Combine(program.Dir, file)));
             }
             Ui.Click(Ui.Find<Button>(up, "Btn_Start"));
             Assert.Equal("程序已是最新版本，没有需要更新的文件！", Ui.CloseMessage());
