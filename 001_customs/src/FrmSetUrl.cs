@@ -34,17 +34,17 @@ namespace customs
             string str2;
             if (((Control) this.txt_url).Text.Contains("http://"))
             {
-                str2 = BaseOp.Decryptdes(((Control) this.txt_url).Text, "com");
+                str2 = ((Control) this.txt_url).Text;
             }
             else
             {
-                str2 = "http://" + BaseOp.Decryptdes(((Control) this.txt_url).Text, "com");
+                str2 = "http://" + ((Control) this.txt_url).Text;
             }
             // The port is appended only when the box is non-empty, so an empty port uses the
             // scheme's default.
             if (((Control) this.txt_port).Text.Length > 0)
             {
-                str2 = str2 + ":" + BaseOp.Decryptdes(((Control) this.txt_port).Text, "com");
+                str2 = str2 + ":" + ((Control) this.txt_port).Text;
             }
             try
             {
@@ -204,7 +204,7 @@ namespace customs
             }
             else
             {
-                // Stored encrypted with the same key the connection test decrypts with.
+                // Stored encrypted with the key BaseOp.ServerUrl decrypts with; the test uses the text as typed.
                 BaseOp.WriteIniData("customs", "strUrl", BaseOp.Encryptdes(((Control) this.txt_url).Text, "com"));
                 BaseOp.WriteIniData("customs", "strPort", BaseOp.Encryptdes(((Control) this.txt_port).Text, "com"));
                 BaseOp.Msg("保存完成！");

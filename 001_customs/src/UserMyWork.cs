@@ -196,14 +196,19 @@ namespace customs
 
         /// <summary>
         /// WinForms raises this on the thread that started the worker, so controls can be touched
-        /// here. It also runs when a query in DoWork throws. The error then goes to e.Error, and
-        /// counts not yet reached keep their earlier values, which start at 0.
+        /// here. It also runs when a query in DoWork throws. The error then goes to e.Error; it is
+        /// shown, and the tip buttons keep the counts they had.
         /// </summary>
         private void BackWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.Loading.Visible = false;
             this.Loading.Active = false;
             this.ShowText.Visible = false;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The fields were written on the worker thread. They are read only here, after DoWork
             // has returned.
             this.NotRetrieve.Num = this.int_NotRetrieve;

@@ -29,6 +29,14 @@ namespace customs_bll
             return arg_value == null ? "" : arg_value.Replace("'", "''");
         }
 		
+        /// <summary>
+        /// 源Row的列值，源Row没有该列时为空值
+        /// </summary>
+        private static object FromValue(DataRow arg_row, string arg_column)
+        {
+            return arg_row.Table.Columns.Contains(arg_column) ? arg_row[arg_column] : System.DBNull.Value;
+        }
+		
 		#region 一致部分
         [MethodImpl(MethodImplOptions.NoInlining)]        
         public void IniCustoms(DataTable arg_table)
@@ -182,7 +190,7 @@ namespace customs_bll
             row["customsid"] = l_customsid;
             row["stype"] = arg_type;
             row["isretrieve"] = "0";
-            row["billstatus"] = dateStr;
+            row["customsdate"] = dateStr;
             row["createby"] = GlobaVariable.Var.Username;
             row["isinit"] = "Y";
             row["createdate"] = dateStr;
@@ -232,20 +240,24 @@ namespace customs_bll
         [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataSet HandbookRetrieveRow(long arg_customid)
         {
+            string strCus = "select * from customs_datasource where customsid = @p0";
             string strDetail = "select * from customsdetail_datasource where customsid =" + arg_customid.ToString();
             string strTruck = "select * from customstruck_datasource where customsid =" + arg_customid.ToString() + " and supper_type = 'SHIPPER'";
             string strBill = "select * from customstruck_datasource where customsid =" + arg_customid.ToString() + " and supper_type = 'CNEE'";
             DataSet ds = new DataSet();
 
-            DataTable dtCus = op.ReturnDataTable(strDetail).Copy();
+            DataTable dtCus = op.ReturnDataTable(strCus, arg_customid).Copy();
+            DataTable dtDetail = op.ReturnDataTable(strDetail).Copy();
             DataTable dtTruck = op.ReturnDataTable(strTruck).Copy();
             DataTable dtBill = op.ReturnDataTable(strBill).Copy();
 
             dtCus.TableName = "customs_datasource";
-            dtTruck.TableName = "customsdetail_datasource";
+            dtDetail.TableName = "customsdetail_datasource";
+            dtTruck.TableName = "customstruck_datasource";
             dtBill.TableName = "customsbill_datasource";
 
             ds.Tables.Add(dtCus);
+            ds.Tables.Add(dtDetail);
             ds.Tables.Add(dtTruck);
             ds.Tables.Add(dtBill);
             return ds;
@@ -581,7 +593,7 @@ namespace customs_bll
             }
             else
             {
-                sqlstr = "exec [proc_BillCheck] 'CUSTOMSI'," + arg_customid.ToString();
+                sqlstr = "exec [proc_BillCheck] 'CUSTOMSO'," + arg_customid.ToString();
                 op.ExcStr(sqlstr);
             }
         }
@@ -955,7 +967,8 @@ namespace customs_bll
             {
                 strsql = "select top 200 _key,bs_yjmc,gvol,unitid,sts,ysnum from vwout_goods where goodsno like '" + SqlText(Arg_Goodsno) + "%'";
             }
-            return CopyRows(Arg_table, op.ReturnDataTable(strsql).Rows[0], Arg_row, Arg_type);
+            DataTable l_dt = op.ReturnDataTable(strsql);
+            return l_dt.Rows.Count == 0 ? 0 : CopyRows(Arg_table, l_dt.Rows[0], Arg_row, Arg_type);
         }
 
         /// <summary>
@@ -970,28 +983,28 @@ namespace customs_bll
             int l_int = 0;
             decimal l_Price = 0, l_qty = 0;
 
-            Arg_ToRow["CargoDescriptionC"] = Arg_FromRow["CargoDescriptionC"];
-            Arg_ToRow["CargoDescriptionE"] = Arg_FromRow["CargoDescriptionE"];
-            Arg_ToRow["CargoHSCode"] = Arg_FromRow["CargoHSCode"];
-            Arg_ToRow["MaterialCode"] = Arg_FromRow["MaterialCode"];
+            Arg_ToRow["CargoDescriptionC"] = FromValue(Arg_FromRow, "CargoDescriptionC");
+            Arg_ToRow["CargoDescriptionE"] = FromValue(Arg_FromRow, "CargoDescriptionE");
+            Arg_ToRow["CargoHSCode"] = FromValue(Arg_FromRow, "CargoHSCode");
+            Arg_ToRow["MaterialCode"] = FromValue(Arg_FromRow, "MaterialCode");
             Arg_ToRow["qty"] = 1;
-            Arg_ToRow["qtyunit"] = Arg_FromRow["qtyunit"];
-            Arg_ToRow["InputUnit"] = Arg_FromRow["InputUnit"];
-            Arg_ToRow["qtyunit1"] = Arg_FromRow["qtyunit1"];
-            Arg_ToRow["InputPrice"] = Arg_FromRow["InputPrice"];
-            Arg_ToRow["InputTotalPrice"] = Arg_FromRow["InputPrice"];
-            Arg_ToRow["OriginaCountry"] = Arg_FromRow["OriginaCountry"];
-            Arg_ToRow["OriginaName"] = Arg_FromRow["OriginaName"];
-            Arg_ToRow["MaterialDesc"] = Arg_FromRow["MaterialDesc"];
-            Arg_ToRow["qtyunit5"] = Arg_FromRow["qtyunit5"];
-            Arg_ToRow["qtyunit3"] = Arg_FromRow["qtyunit3"];
-            Arg_ToRow["LbsWeight"] = Arg_FromRow["qtyunit5"];
-            Arg_ToRow["InputVolume"] = Arg_FromRow["qtyunit3"];
-            Arg_ToRow["InputGWeight"] = Arg_FromRow["InputGWeight"];
-            Arg_ToRow["KgsWeight"] = Arg_FromRow["InputGWeight"];
-            Arg_ToRow["MarkNo"] = Arg_FromRow["MarkNo"];
-            Arg_ToRow["Remarks"] = Arg_FromRow["Remarks"];
-            Arg_ToRow["TypeOfPallet"] = Arg_FromRow["TypeOfPallet"];
+            Arg_ToRow["qtyunit"] = FromValue(Arg_FromRow, "qtyunit");
+            Arg_ToRow["InputUnit"] = FromValue(Arg_FromRow, "InputUnit");
+            Arg_ToRow["qtyunit1"] = FromValue(Arg_FromRow, "qtyunit1");
+            Arg_ToRow["InputPrice"] = FromValue(Arg_FromRow, "InputPrice");
+            Arg_ToRow["InputTotalPrice"] = FromValue(Arg_FromRow, "InputPrice");
+            Arg_ToRow["OriginaCountry"] = FromValue(Arg_FromRow, "OriginaCountry");
+            Arg_ToRow["OriginaName"] = FromValue(Arg_FromRow, "OriginaName");
+            Arg_ToRow["MaterialDesc"] = FromValue(Arg_FromRow, "MaterialDesc");
+            Arg_ToRow["qtyunit5"] = FromValue(Arg_FromRow, "qtyunit5");
+            Arg_ToRow["qtyunit3"] = FromValue(Arg_FromRow, "qtyunit3");
+            Arg_ToRow["LbsWeight"] = FromValue(Arg_FromRow, "qtyunit5");
+            Arg_ToRow["InputVolume"] = FromValue(Arg_FromRow, "qtyunit3");
+            Arg_ToRow["InputGWeight"] = FromValue(Arg_FromRow, "InputGWeight");
+            Arg_ToRow["KgsWeight"] = FromValue(Arg_FromRow, "InputGWeight");
+            Arg_ToRow["MarkNo"] = FromValue(Arg_FromRow, "MarkNo");
+            Arg_ToRow["Remarks"] = FromValue(Arg_FromRow, "Remarks");
+            Arg_ToRow["TypeOfPallet"] = FromValue(Arg_FromRow, "TypeOfPallet");
             Arg_ToRow["isretrieve"] = "0";
             
             if (Arg_type == "IN")
@@ -1051,7 +1064,7 @@ namespace customs_bll
         public DataTable ContractList(string arg_where)
         {
             string strSql = "select * from vwcontract_list where sheetstatus='Y' " + arg_where + "  union " +
-                "select * from vwcontract_second where sheetstatus='Y' ";
+                "select * from vwcontract_second where sheetstatus='Y' " + arg_where;
             return op.ReturnDataTable(strSql);
         }
 

@@ -165,8 +165,10 @@ namespace CustomsServer
                 }
                 long id = long.Parse(args[1], CultureInfo.InvariantCulture);
                 string lines = "exists (select 1 from customsdetail_datasource where customsid = " + id + ")";
-                result.Add("update customs_datasource set checkstatus = '1' where customsid = " + id + " and not " + lines);
-                result.Add("update customs_datasource set checkstatus = 'Y', checkby = 'system', checkdate = datetime('now','localtime'), billstatus = 'Y' where customsid = " + id + " and " + lines);
+                // The sheet type names the declaration's kind: CUSTOMSI an import (IN), CUSTOMSO an export.
+                string kind = args[0].ToUpperInvariant() == "CUSTOMSI" ? " and stype = 'IN'" : " and ifnull(stype, '') <> 'IN'";
+                result.Add("update customs_datasource set checkstatus = '1' where customsid = " + id + kind + " and not " + lines);
+                result.Add("update customs_datasource set checkstatus = 'Y', checkby = 'system', checkdate = datetime('now','localtime'), billstatus = 'Y' where customsid = " + id + kind + " and " + lines);
                 return result;
             }
             x = Regex.Match(sql, @"^backup\s+database\s+\[?\w+\]?\s+to\s+disk\s*=\s*(.+?)\s*$", Ci);

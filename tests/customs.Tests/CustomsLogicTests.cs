@@ -142,6 +142,7 @@ namespace customs.Tests
         {
             DataSet a = logic.HandbookInsertRow("IN"), b = logic.HandbookInsertRow("IN"), c = logic.HandbookInsertRow("IN");
             long idA = Id(a.Tables[0].Rows[0]), idB = Id(b.Tables[0].Rows[0]), idC = Id(c.Tables[0].Rows[0]);
+            Assert.Equal(new object[] { DBNull.Value, service.GetServerDate().ToString("yyyy/MM/dd") }, Values(a.Tables[0].Rows[0], "billstatus", "customsdate"));
             Assert.Equal(new[] { 0, 1, 0 }, new[] { logic.HandbookInsertDetailRow(a.Tables[1], idA, 0, 0, "IN"), logic.HandbookInsertDetailRow(a.Tables[1], idA, 0, 1, "IN"), logic.HandbookInsertDetailRow(a.Tables[2], idA, 0, 0, "IN") });
             DataRow[] lines = a.Tables[1].Select().Concat(a.Tables[2].Select()).ToArray();
             for (int i = 0; i < lines.Length; i++)
@@ -157,8 +158,9 @@ namespace customs.Tests
 
             long[] trucks = { Add("customstruck_datasource", "customstruckid, customsid, supper_type", idA, "SHIPPER"), Add("customstruck_datasource", "customstruckid, customsid, supper_type", idA, "CNEE") };
             DataSet got = logic.HandbookRetrieveRow(idA);
-            Assert.Equal(new object[] { "hb0", "hb1", "hb2" }, Column(got.Tables[0], "CargoDescriptionC", "CargoDescriptionC"));
-            Assert.Equal(trucks, Longs(got.Tables[1], "customstruckid").Concat(Longs(got.Tables[2], "customstruckid")));
+            Assert.Equal(new[] { idA }, Longs(got.Tables["customs_datasource"], "customsid"));
+            Assert.Equal(new object[] { "hb0", "hb1", "hb2" }, Column(got.Tables["customsdetail_datasource"], "CargoDescriptionC", "CargoDescriptionC"));
+            Assert.Equal(trucks, Longs(got.Tables["customstruck_datasource"], "customstruckid").Concat(Longs(got.Tables["customsbill_datasource"], "customstruckid")));
 
             string ids = string.Format(" and customsid in ({0},{1},{2})", idA, idB, idC);
             Assert.Equal(3, logic.HandbookRetrieveList("IN", ids).Rows.Count);
@@ -219,7 +221,7 @@ namespace customs.Tests
 
             Add("contract_datasource", "contractid, contracttype, contractno, sheetstatus", "MAIN", key + "A", "Y");
             Add("contract_datasource", "contractid, contracttype, contractno, sheetstatus", "MAIN", key + "B", "N");
-            Assert.Equal(new object[] { "HT0001-1", key + "A" }, Column(logic.ContractList(" and contractno like '" + key + "%'"), "contractno", "contractno").Where(c => ((string)c).StartsWith("HT") || ((string)c).StartsWith(key)));
+            Assert.Equal(new object[] { key + "A" }, Column(logic.ContractList(" and contractno like '" + key + "%'"), "contractno"));
 
             long store = Add("store_file", "_key, store_name", key);
             Assert.Equal(new object[] { key }, Column(logic.StorageList(" and _key = " + store), "store_name"));
@@ -262,6 +264,10 @@ namespace customs.Tests
             logic.InsertCustomsdetail(lines, id, 0, 0);
             Assert.Equal(0, logic.SetGoodsRow(lines, no + "B", lines.Rows[0], "IN"));
             Assert.Equal(new object[] { "B", goodsB.ToString(), 0L, 0L }, Values(lines.Rows[0], "CargoDescriptionC", "goods_rtid").Concat(Values(lines.Rows[0], "qty", "InputTotalPrice").Select(v => (object)Convert.ToInt64(v))));
+            Assert.Equal(0, logic.SetGoodsRow(lines, no + "X", lines.Rows[0], "IN"));
+            Assert.Equal("B", lines.Rows[0]["CargoDescriptionC"]);
+            Assert.Equal(0, logic.SetGoodsRow(lines, no + "O", lines.Rows[0], "OUT"));
+            Assert.Equal(new object[] { DBNull.Value, 1L }, new[] { lines.Rows[0]["CargoDescriptionC"], Convert.ToInt64(lines.Rows[0]["qty"]) });
 
             Assert.Equal(2, logic.AddGoods(lines, lines.Rows[0], id, 0, found.Select("goodsno = '" + no + "A'", "struck"), "IN"));
             Assert.Equal(new[] { 4, 6, 50, 75, s1, s2, id, id }, new[] { "qty", "InputTotalPrice", "struck", "customsid" }.SelectMany(c => Longs(lines, c)));
