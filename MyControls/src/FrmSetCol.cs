@@ -18,7 +18,7 @@ namespace MyControls
     public class FrmSetCol : Form
     {
         private DataGridView MyView;
-        private DataTable Mytable = new DataTable(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(192));
+        private DataTable Mytable = new DataTable(StringTable.Get(192));
 
         private string FilePath;
         private string FileName;
@@ -28,7 +28,7 @@ namespace MyControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmSetCol(DataGridView argView)
         {
-							FilePath = Application.StartupPath + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(208);
+							FilePath = Application.StartupPath + StringTable.Get(208);
 							FileName = "";
             InitializeComponent();
 
@@ -36,7 +36,7 @@ namespace MyControls
 						// The file name joins the owning form's name and the grid's name, so each
 						// form and grid pair gets its own file. The grid must already sit on a
 						// form, or FindForm returns null and reading Name throws.
-						FileName = FilePath + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(226) + argView.FindForm().Name + argView.Name + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(232);
+						FileName = FilePath + StringTable.Get(226) + argView.FindForm().Name + argView.Name + StringTable.Get(232);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +59,7 @@ namespace MyControls
             MainList.DataSource = Mytable;
             // Sorting the view by the Order key makes grid row positions follow the stored order,
             // which MoveUp and MoveDown rely on.
-            Mytable.DefaultView.Sort = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244);
+            Mytable.DefaultView.Sort = StringTable.Get(244);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,10 +68,10 @@ namespace MyControls
             string strText = ""; 
             string strName = "";
             int    intDispIdx = 0;
-            arg_table.Columns.Add(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(258), Type.GetType(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(276)));
-            arg_table.Columns.Add(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(306), Type.GetType(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(276)));
-            arg_table.Columns.Add(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(324), Type.GetType(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(348)));
-            arg_table.Columns.Add(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244), Type.GetType(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(348)));
+            arg_table.Columns.Add(StringTable.Get(258), Type.GetType(StringTable.Get(276)));
+            arg_table.Columns.Add(StringTable.Get(306), Type.GetType(StringTable.Get(276)));
+            arg_table.Columns.Add(StringTable.Get(324), Type.GetType(StringTable.Get(348)));
+            arg_table.Columns.Add(StringTable.Get(244), Type.GetType(StringTable.Get(348)));
 
             DataRow dr;
 
@@ -83,10 +83,10 @@ namespace MyControls
                 if ((c.Visible == true) && (strText != ""))
                 {
                     dr = arg_table.NewRow();
-                    dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(258)] = strText;
-                    dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(306)] = strName;
-                    dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(324)] = 1;  // visible
-                    dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)] = intDispIdx;
+                    dr[StringTable.Get(258)] = strText;
+                    dr[StringTable.Get(306)] = strName;
+                    dr[StringTable.Get(324)] = 1;  // visible
+                    dr[StringTable.Get(244)] = intDispIdx;
 
                     Mytable.Rows.Add(dr);
                 }
@@ -108,7 +108,7 @@ namespace MyControls
 
                 Mytable.WriteXml(FileName, XmlWriteMode.WriteSchema);
 
-                MessageBox.Show(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(376), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(390), MessageBoxButtons.OK,
+                MessageBox.Show(StringTable.Get(376), StringTable.Get(390), MessageBoxButtons.OK,
                         MessageBoxIcon.Asterisk);
 
                 Close();
@@ -116,7 +116,7 @@ namespace MyControls
             catch (Exception EE)
             {
                 // On failure the dialog stays open, so the user can retry or close it.
-                MessageBox.Show(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(402) + EE.Message, X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(390), MessageBoxButtons.OK,
+                MessageBox.Show(StringTable.Get(402) + EE.Message, StringTable.Get(390), MessageBoxButtons.OK,
                                 MessageBoxIcon.Asterisk);
             }
         }
@@ -136,7 +136,7 @@ namespace MyControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Retstore_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(422), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(390), MessageBoxButtons.YesNo,
+            if (MessageBox.Show(StringTable.Get(422), StringTable.Get(390), MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 if (File.Exists(FileName))
@@ -145,14 +145,14 @@ namespace MyControls
                     // current columns.
                     File.Delete(FileName);
 
-                    MessageBox.Show(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(444), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(390), MessageBoxButtons.OK,
+                    MessageBox.Show(StringTable.Get(444), StringTable.Get(390), MessageBoxButtons.OK,
                                 MessageBoxIcon.Asterisk);
 
                     Close();
                 }
                 else
                 {
-                    MessageBox.Show(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(482), X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(390), MessageBoxButtons.OK,
+                    MessageBox.Show(StringTable.Get(482), StringTable.Get(390), MessageBoxButtons.OK,
                                 MessageBoxIcon.Asterisk);
                 }
             }
@@ -182,7 +182,7 @@ namespace MyControls
         {
             for (int i = 0; i < MainList.RowCount; i++)
             {
-                MainList[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244), i].Value = i;
+                MainList[StringTable.Get(244), i].Value = i;
             }
         }
 
@@ -199,17 +199,17 @@ namespace MyControls
 
             DataRow dr = ((DataRowView) MainList.Rows[row].DataBoundItem).Row;
 
-            string strOrd = dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)].ToString();
+            string strOrd = dr[StringTable.Get(244)].ToString();
 
             // The first row has no row above it, so nothing moves.
             int iOrd = row - 1;
             if (iOrd > -1)
             {
                 DataRow dr2 = ((DataRowView) MainList.Rows[iOrd].DataBoundItem).Row;
-                string strOrd2 = dr2[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)].ToString();
+                string strOrd2 = dr2[StringTable.Get(244)].ToString();
                 
-                dr2[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)] = strOrd;
-                dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)] = strOrd2;
+                dr2[StringTable.Get(244)] = strOrd;
+                dr[StringTable.Get(244)] = strOrd2;
 
                 // Committing both edits makes the sorted view re-sort. For example, if the current
                 // row holds order 4 at index 2 and the row above holds 3, they swap values and the
@@ -230,17 +230,17 @@ namespace MyControls
             int row = MainList.CurrentRow.Index;
 
             DataRow dr = ((DataRowView)MainList.Rows[row].DataBoundItem).Row;
-            string strOrd = dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)].ToString();
+            string strOrd = dr[StringTable.Get(244)].ToString();
 
             int iOrd = row + 1;
             // The last row has no row below it, so nothing moves.
             if (iOrd < MainList.Rows.Count)
             {
                 DataRow dr2 = ((DataRowView)MainList.Rows[iOrd].DataBoundItem).Row;
-                string strOrd2 = dr2[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)].ToString();
+                string strOrd2 = dr2[StringTable.Get(244)].ToString();
 
-                dr2[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)] = strOrd;
-                dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244)] = strOrd2;
+                dr2[StringTable.Get(244)] = strOrd;
+                dr[StringTable.Get(244)] = strOrd2;
 
                 dr.EndEdit();
                 dr2.EndEdit();
@@ -353,10 +353,10 @@ namespace MyControls
             // ColText
             // 
             this.ColText.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-            this.ColText.DataPropertyName = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(258);
+            this.ColText.DataPropertyName = StringTable.Get(258);
             this.ColText.FillWeight = 50F;
             this.ColText.HeaderText = "显示文本";
-            this.ColText.Name = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(258);
+            this.ColText.Name = StringTable.Get(258);
             this.ColText.ReadOnly = true;
             this.ColText.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.ColText.Width = 168;
@@ -364,35 +364,35 @@ namespace MyControls
             // ColVisible
             // 
             this.ColVisible.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-            this.ColVisible.DataPropertyName = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(324);
+            this.ColVisible.DataPropertyName = StringTable.Get(324);
             this.ColVisible.FalseValue = "0";
             this.ColVisible.FillWeight = 40F;
             this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.ColVisible.HeaderText = "显示";
-            this.ColVisible.Name = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(324);
+            this.ColVisible.Name = StringTable.Get(324);
             this.ColVisible.Resizable = DataGridViewTriState.True;
             this.ColVisible.TrueValue = "1";
             this.ColVisible.Width = 50;
             // 
             // ColName
             // 
-            this.ColName.DataPropertyName = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(306);
-            this.ColName.HeaderText = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(306);
-            this.ColName.Name = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(306);
+            this.ColName.DataPropertyName = StringTable.Get(306);
+            this.ColName.HeaderText = StringTable.Get(306);
+            this.ColName.Name = StringTable.Get(306);
             this.ColName.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.ColName.Visible = false;
             // 
             // Order
             // 
             this.Order.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-            this.Order.DataPropertyName = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244);
+            this.Order.DataPropertyName = StringTable.Get(244);
             dataGridViewCellStyle13.Alignment = DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle13.ForeColor = Color.Blue;
             dataGridViewCellStyle13.NullValue = null;
             this.Order.DefaultCellStyle = dataGridViewCellStyle13;
             this.Order.FillWeight = 30F;
-            this.Order.HeaderText = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244);
-            this.Order.Name = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(244);
+            this.Order.HeaderText = StringTable.Get(244);
+            this.Order.Name = StringTable.Get(244);
             this.Order.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.Order.Visible = false;
             this.Order.Width = 37;

@@ -1,10 +1,10 @@
-// Stand-in for the library's encoded string table, which the first commit does not hold.
+// Stand-in for the library's encoded string table, which is not part of this source.
 // It holds no text and decodes nothing: each id gives a string made from the id alone.
-namespace X4vckRISblwYfhcLu1
+namespace MyControls
 {
-    internal static class yMs8kGHnxK8u8PsnAJ
+    internal static class StringTable
     {
-        internal static string D75ygOBQH(int id)
+        internal static string Get(int id)
         {
             return "#" + id.ToString();
         }

@@ -33,7 +33,7 @@ namespace customs
 
         private static string Setting(int id)
         {
-            return BaseOp.ReadIniData(StringTable.D75ygOBQH(0x1e4), StringTable.D75ygOBQH(id), "");
+            return BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(id), "");
         }
 
         private void Btn_Send_Click(object sender, EventArgs e)
@@ -45,7 +45,7 @@ namespace customs
                 return;
             }
             string from = Setting(0x2eb2);
-            string password = BaseOp.Decryptdes(Setting(0x2ec6), StringTable.D75ygOBQH(0x7ac));
+            string password = BaseOp.Decryptdes(Setting(0x2ec6), StringTable.Get(0x7ac));
             string server = Setting(0x2eda);
             string port = Setting(0x2ef2);
             bool ssl = Setting(0x2f06) == true.ToString();

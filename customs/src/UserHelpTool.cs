@@ -1,4 +1,4 @@
-using Localization;
+using Resources;
 using MyControls;
 using System;
 using System.Drawing;
