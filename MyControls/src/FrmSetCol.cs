@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using System.Runtime.CompilerServices;
 #endregion
 
 namespace MyControls
@@ -25,7 +24,6 @@ namespace MyControls
 
         public MyDataGridView MainList;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmSetCol(DataGridView argView)
         {
 							FilePath = Application.StartupPath + StringTable.Get(208);
@@ -39,7 +37,6 @@ namespace MyControls
 						FileName = FilePath + StringTable.Get(226) + argView.FindForm().Name + argView.Name + StringTable.Get(232);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void FrmSetCol_Load(object sender, EventArgs e)
         {
             if (File.Exists(FileName))
@@ -62,7 +59,6 @@ namespace MyControls
             Mytable.DefaultView.Sort = StringTable.Get(244);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void CreateTable(DataTable arg_table)
         {
             string strText = ""; 
@@ -93,7 +89,6 @@ namespace MyControls
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
             try
@@ -121,7 +116,6 @@ namespace MyControls
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MainList_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             // Paints a 1-based row number into the row header, so row index 0 shows "1".
@@ -133,7 +127,6 @@ namespace MyControls
 
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Retstore_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(StringTable.Get(422), StringTable.Get(390), MessageBoxButtons.YesNo,
@@ -158,26 +151,22 @@ namespace MyControls
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Close_Click(object sender, EventArgs e)
         {
             Close();
         }
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Up_Click(object sender, EventArgs e)
         {
             MoveUp();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Down_Click(object sender, EventArgs e)
         {
             MoveDown();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetOrder()
         {
             for (int i = 0; i < MainList.RowCount; i++)
@@ -186,7 +175,6 @@ namespace MyControls
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MoveUp()
         {
             // With no current row there is nothing to move.
@@ -219,7 +207,6 @@ namespace MyControls
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MoveDown()
         {
             if (MainList.CurrentRow == null)
@@ -248,7 +235,6 @@ namespace MyControls
         }
 
         #region 清理所有正在使用的资源
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -262,7 +248,6 @@ namespace MyControls
         #region Windows 窗体设计器生成的代码
         private System.ComponentModel.IContainer components;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

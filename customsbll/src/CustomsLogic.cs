@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Web.Services;
-using System.Runtime.CompilerServices;
 
 namespace customs_bll
 {
@@ -13,7 +12,6 @@ namespace customs_bll
 	{
         CallService op;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CustomsLogic()
         {
             op = new CallService();
@@ -38,7 +36,6 @@ namespace customs_bll
         }
 		
 		#region 一致部分
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public void IniCustoms(DataTable arg_table)
         {
             arg_table.Columns.Add("customsid", Type.GetType("System.Int64"));
@@ -124,7 +121,6 @@ namespace customs_bll
             arg_table.Columns.Add("notes", Type.GetType("System.String"));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public void IniCustomsdetail(DataTable arg_table)
         {
             arg_table.Columns.Add("customstruckid", Type.GetType("System.Int64"));
@@ -168,7 +164,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_type">报关类型：进口报关 出口报关</param>
         /// <returns>报关单数据集</returns>        	
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataSet HandbookInsertRow(String arg_type)
         {
             long l_customsid;
@@ -207,7 +202,6 @@ namespace customs_bll
         /// <param name="index">当前Index 行数</param>
         /// <param name="rowcount">表总行数</param>
         /// <returns>新建的行数</returns>  
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int HandbookInsertDetailRow(DataTable arg_table, long arg_customid, int index, int rowcount, string arg_stype)
         {
             int l_row = 0;
@@ -237,7 +231,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_customid">报关单ID</param>
         /// <returns>DataSet</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataSet HandbookRetrieveRow(long arg_customid)
         {
             string strCus = "select * from customs_datasource where customsid = @p0";
@@ -269,7 +262,6 @@ namespace customs_bll
         /// <param name="arg_type">报关类型</param>
         /// <param name="arg_where">条件</param>
         /// <returns>DataTable</returns>	
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataTable HandbookRetrieveList(String arg_type, string arg_where)
         {
             string strSql;
@@ -285,7 +277,6 @@ namespace customs_bll
         /// <param name="index">当前Index 行数</param>
         /// <param name="rowcount">表总行数</param>
         /// <returns>新建的行数</returns>  
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int HandbookAddGoods(DataTable Arg_Table, DataRow Arg_Currentrow, long Arg_customsid, int Arg_index, DataRow[] Arg_SelectRow, string arg_stype)
         {
             int _index = 0;
@@ -323,7 +314,6 @@ namespace customs_bll
         /// <param name="Arg_FromRow">源Row</param>
         /// <param name="Arg_ToRow">目标Row</param>
         /// <returns>新建的行数</returns>   
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int HandbookCopyRows(DataRow Arg_FromRow, DataRow Arg_ToRow, string Arg_type)
         {
             int i = 0;
@@ -364,7 +354,6 @@ namespace customs_bll
         /// <param name="arg_set">报关单数据集</param>
         /// <param name="Arg_type">进口报关 出口报关</param>
         /// <returns>保存数据的Count</returns>   
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int HandbookSaveData(DataSet arg_set, string Arg_type)
         {
             int l_cnt = 0;
@@ -395,7 +384,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_type">新建方式</param>
         /// <returns>DataSet</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataSet InsertRow(String arg_type)
         {
             long l_customsid;
@@ -430,7 +418,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_customid">报关ID</param>
         /// <returns>报关信息</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataSet RetrieveRow(long arg_customid)
         {
             StringBuilder sb = new StringBuilder();
@@ -447,7 +434,6 @@ namespace customs_bll
         /// <param name="arg_type">报关类型</param>
         /// <param name="arg_where">条件</param>
         /// <returns>DataTable</returns>           
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public DataTable RetrieveRowList(String arg_type, string arg_where)
         {
             string strSql;
@@ -462,7 +448,6 @@ namespace customs_bll
         /// <param name="index">当前ROW INDEX</param>
         /// <param name="rowcount">TOTAL ROW</param>
         /// <returns>新建的行数</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int InsertCustomsdetail(DataTable arg_table, long arg_customid, int index, int rowcount)
         {
             int l_row = 0;
@@ -489,7 +474,6 @@ namespace customs_bll
         /// <summary>
         /// 新增集装箱
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int InsertCustomstruck(DataTable arg_table, long arg_customid, int index, int rowcount)
         {
             int l_row = 0;
@@ -514,7 +498,6 @@ namespace customs_bll
         /// <summary>
         /// 新增文件
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int InsertCustomsbill(DataTable arg_table, long arg_customid, int index, int rowcount)
         {
             int l_row = 0;
@@ -539,7 +522,6 @@ namespace customs_bll
         /// <summary>
         /// 判断是否能删除
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]        
         public int isCanDel(long arg_customid)
         {
             DataTable dt;
@@ -552,7 +534,6 @@ namespace customs_bll
         /// <summary>
         /// 删除单据
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int DeleBill(long arg_customid)
         {
             StringBuilder sbsql = new StringBuilder();
@@ -565,7 +546,6 @@ namespace customs_bll
         /// <summary>
         /// 全部删除
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int DeleAll(long arg_customid)
         {
             StringBuilder sbsql = new StringBuilder();
@@ -582,7 +562,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_customid">报关单自增长ID</param>
         /// <param name="arg_type">审核类型：进口报关 出口报关</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void Approve(long arg_customid, string arg_type)
         {
             string sqlstr = "";
@@ -602,7 +581,6 @@ namespace customs_bll
         /// 保存数据
         /// </summary>
         /// <param name="arg_set">数据集</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int SaveData(DataSet arg_set)
         {
             int l_cnt = 0;
@@ -623,7 +601,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_type">IE的类型</param>
         /// <returns>DataView</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataView Codeview(String arg_type)
         {
             DataView dvw = new DataView(GlobaVariable.Var.SysCodeTable);
@@ -635,7 +612,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_type">IE的类型</param>
         /// <returns>中文名称</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string Codename(String arg_type)
         {
             string l_cname = "";
@@ -669,7 +645,6 @@ namespace customs_bll
         /// <summary>
         /// 审核未通过数
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String showtip()
         {
             string l_return = "";
@@ -689,7 +664,6 @@ namespace customs_bll
         /// <summary>
         /// 系统提示
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String systrendcount()
         {
             string l_return = "";
@@ -707,7 +681,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_type">报关类型</param>
         /// <returns>查询结果</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable showtip(string arg_type)
         {
             string sqlstr;
@@ -727,7 +700,6 @@ namespace customs_bll
         /// <summary>
         /// 判断是否已存在单号
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int Ifexist(string arg_customsno)
         {
             string sqlstr;
@@ -741,7 +713,6 @@ namespace customs_bll
         /// 判断是否已提ISHQ
         /// </summary>
         /// <param name="arg_customsid">报关单ID</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int Isretrieve(long arg_customsid)
         {
             int l_num = 0;
@@ -756,7 +727,6 @@ namespace customs_bll
         /// <param name="arg_type">IN OUT</param>
         /// <param name="arg_where">查询条件</param>
         /// <returns>DataTable</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable RetrieveFeeList(String arg_type, string arg_where)
         {
             string strSql;
@@ -768,7 +738,6 @@ namespace customs_bll
         /// 计算FOB、CIF的值
         /// </summary>
         /// <param name="arg_table"></param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void ComputAmt(DataTable arg_table)
         {
             decimal l_f1 = 0;
@@ -853,7 +822,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_supper_type">单据类型：SHIPPER CNEE NOTIFYPARTY</param>
         /// <param name="arg_no">编号</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataRow[] Returnclientinfo(String arg_supper_type, string arg_no)
         {
             string sqlstr = "";
@@ -873,7 +841,6 @@ namespace customs_bll
         /// <param name="index">当前Index 行数</param>
         /// <param name="rowcount">表总行数</param>
         /// <returns>新建的行数</returns>       
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int AddGoods(DataTable Arg_Table, DataRow Arg_Currentrow, long Arg_customsid, int Arg_index, DataRow[] Arg_SelectRow, string arg_type)
         {
             int _index = 0;
@@ -908,7 +875,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="Arg_Goodsno">货号</param>
         /// <returns>个数</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int GoodsNoCount(string Arg_Goodsno, string Arg_type)
         {
             int l_int = 0;
@@ -932,7 +898,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="Arg_Goodsno">货号</param>
         /// <returns>DataTable</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable SelectGoods(string Arg_Goodsno, string Arg_type)
         {
             string strsql;
@@ -955,7 +920,6 @@ namespace customs_bll
         /// <param name="Arg_Goodsno">货号</param>
         /// <param name="Arg_row">目标Row</param>
         /// <returns>新建的行数</returns>   
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int SetGoodsRow(DataTable Arg_table, string Arg_Goodsno, DataRow Arg_row, String Arg_type)
         {
             string strsql;
@@ -977,7 +941,6 @@ namespace customs_bll
         /// <param name="Arg_FromRow">源Row</param>
         /// <param name="Arg_ToRow">目标Row</param>
         /// <returns>新建的行数</returns>   
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int CopyRows(DataTable Arg_Table, DataRow Arg_FromRow, DataRow Arg_ToRow, string Arg_type)
         {
             int l_int = 0;
@@ -1029,7 +992,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="Arg_where">where条件</param>
         /// <returns>查询出来的datatable</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable StorageList(string Arg_where)
         {
             string strSql = "select _key,store_name from store_file  where 1=1  " + Arg_where;
@@ -1041,7 +1003,6 @@ namespace customs_bll
         /// 获取仓位货量
         /// </summary>
         /// <returns>货量</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public double StorageQty(long Arg_Goodid, long Arg_originaid,long arg_Trackid)
         {
             DataTable Arg_Table;
@@ -1060,7 +1021,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_where">where条件</param>
         /// <returns>查询出来的datatable</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable ContractList(string arg_where)
         {
             string strSql = "select * from vwcontract_list where sheetstatus='Y' " + arg_where + "  union " +
@@ -1073,7 +1033,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_where">where条件</param>
         /// <returns>查询出来的datatable</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable CustomsDetail(string arg_where)
         {
             string strSql = " select * from vwcustomsdetailwrienos where  1=1  " + arg_where + " order by customsid desc";
@@ -1084,7 +1043,6 @@ namespace customs_bll
         /// 获取报关统计信息
         /// </summary>
         /// <param name="arg_where">where条件</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable StatisticList(string arg_where)
         {
             string strSql = " select *,(checkamt-newamt) as rate  from vwcustomsstatistics where  1=1  " + arg_where +
@@ -1098,7 +1056,6 @@ namespace customs_bll
         /// 获取出库关联信息
         /// </summary>
         /// <param name="arg_where">where条件</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable InOutRelation(string arg_where)
         {
             string strSql = " select * from vwcustoms_outwholerelation where 1=1 " + arg_where + " order by oidox desc";
@@ -1110,7 +1067,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_where">where条件</param>
         /// <returns>查询出来的datatable</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable FeetList(string arg_where)
         {
             string strSql = "select * from get_formula where 1=1 " + arg_where + " order by application";
@@ -1123,7 +1079,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_customsid">报关Id </param>
         /// <param name="arg_username">用户名</param>       
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetCsFee(long arg_customsid, string arg_username)
         {
             op.GetCsFee(arg_customsid,arg_username);
@@ -1133,7 +1088,6 @@ namespace customs_bll
         /// 报关单轨迹描述
         /// </summary>
         /// <param name="arg_customid">报关单ID</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable CustomstaList(long arg_customid)
         {
             string strSql = "select * from vwcustoms_tackar where  customsid =  " + arg_customid.ToString() + " order by daokeson asc";
@@ -1144,7 +1098,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_customsid">报关单ID</param>
         /// <param name="arg_date">开始时间</param>        
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void ComputeDate(long arg_customsid, string arg_date,string arg_CompleteSata,string arg_Completetime)
         {
             op.ExcStr("  update customs_datasource set   timeused = datediff(hour,'" + SqlText(arg_date) + "',getdate()) ,  CompleteSata = '" + SqlText(arg_CompleteSata) + "'  ,Completetime = '" + SqlText(arg_Completetime) + "' where customsid = " + arg_customsid.ToString());
@@ -1154,7 +1107,6 @@ namespace customs_bll
         /// </summary>
         /// <param name="arg_customsid">报关单ID</param>
         /// <param name="arg_CompleteSata">状态</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int SetCwStatus(long arg_customsid, string arg_CompleteSata)
         {
             return op.ExcStr("  update customs_datasource set   CompleteSata = '" + SqlText(arg_CompleteSata) + "' where customsid = " + arg_customsid.ToString());
@@ -1163,7 +1115,6 @@ namespace customs_bll
         /// 设置默认值
         /// </summary>
         /// <param name="Row">报关单Row</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         void SetDefault(DataRow Row)
         {
             string path = System.Windows.Forms.Application.StartupPath + @"\\DefaultValues\\default_values_customs.xml";
@@ -1187,7 +1138,6 @@ namespace customs_bll
         /// 另存为
         /// </summary>
         /// <param name="MySet">报关单数据集</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void SaveAs(DataSet MySet)
         {
             long l_MasterID = op.GetTableId("customs_datasource");
@@ -1237,7 +1187,6 @@ namespace customs_bll
         /// 已经做过录入的不能重复录入
         /// </summary>
         /// <param name="arg_customsid">报关单ID</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int isTab(string arg_customsid)
         {
             int l_int = 0;
@@ -1250,7 +1199,6 @@ namespace customs_bll
         /// 已做TAB就不能修改机构信息
         /// </summary>
         /// <param name="arg_customsid">报关单ID</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int isFinancial(string arg_customsid)
         {
             int l_int = 0;
@@ -1263,7 +1211,6 @@ namespace customs_bll
         /// 无中类货品少数 件数=提单M3
         /// </summary>
         /// <param name="arg_Row">明细Row</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void LogicComput(DataRow arg_Row)
         {
             arg_Row.EndEdit();            
