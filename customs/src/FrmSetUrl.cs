@@ -31,24 +31,24 @@ namespace customs
 
         private void Btn_Connect_Click(object sender, EventArgs e)
         {
-            string str2;
-            if (((Control) this.txt_url).Text.Contains("http://"))
+            string url;
+            if (this.txt_url.Text.Contains("http://"))
             {
-                str2 = ((Control) this.txt_url).Text;
+                url = this.txt_url.Text;
             }
             else
             {
-                str2 = "http://" + ((Control) this.txt_url).Text;
+                url = "http://" + this.txt_url.Text;
             }
             // The port is appended only when the box is non-empty, so an empty port uses the
             // scheme's default.
-            if (((Control) this.txt_port).Text.Length > 0)
+            if (this.txt_port.Text.Length > 0)
             {
-                str2 = str2 + ":" + ((Control) this.txt_port).Text;
+                url = url + ":" + this.txt_port.Text;
             }
             try
             {
-                using (WebResponse response = WebRequest.Create(str2 + "/Report1.aspx").GetResponse())
+                using (WebResponse response = WebRequest.Create(url + "/Report1.aspx").GetResponse())
                 {
                     // ContentLength is -1 when the server sends no length, so such a reply is
                     // reported as not normal.
@@ -192,12 +192,12 @@ namespace customs
         private void mybutton1_Click(object sender, EventArgs e)
         {
             // Both fields are required; focus moves to the first empty one and nothing is written.
-            if (((Control) this.txt_url).Text.Trim() == "")
+            if (this.txt_url.Text.Trim() == "")
             {
                 BaseOp.Msg("请填写服务器域名！");
                 base.ActiveControl = this.txt_url;
             }
-            else if (((Control) this.txt_port).Text.Trim() == "")
+            else if (this.txt_port.Text.Trim() == "")
             {
                 BaseOp.Msg("请填写服务器端口号！");
                 base.ActiveControl = this.txt_port;
@@ -205,8 +205,8 @@ namespace customs
             else
             {
                 // Stored encrypted with the key BaseOp.ServerUrl decrypts with; the test uses the text as typed.
-                BaseOp.WriteIniData("customs", "strUrl", BaseOp.Encryptdes(((Control) this.txt_url).Text, "com"));
-                BaseOp.WriteIniData("customs", "strPort", BaseOp.Encryptdes(((Control) this.txt_port).Text, "com"));
+                BaseOp.WriteIniData("customs", "strUrl", BaseOp.Encryptdes(this.txt_url.Text, "com"));
+                BaseOp.WriteIniData("customs", "strPort", BaseOp.Encryptdes(this.txt_port.Text, "com"));
                 BaseOp.Msg("保存完成！");
                 base.Close();
             }

@@ -40,7 +40,7 @@ namespace customs
         private void Btn_CreatReport_Click(object sender, EventArgs e)
         {
             FrmCreateReport tabs = new FrmCreateReport();
-            tabs.Owner = (Form)this.ParentForm;
+            tabs.Owner = this.ParentForm;
             tabs.Show();
         }
 
