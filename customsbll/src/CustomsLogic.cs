@@ -316,7 +316,6 @@ namespace customs_bll
         /// <returns>新建的行数</returns>   
         public int HandbookCopyRows(DataRow Arg_FromRow, DataRow Arg_ToRow, string Arg_type)
         {
-            int i = 0;
 
 
             Arg_ToRow["CargoDescriptionC"] = Arg_FromRow["CargoDescriptionC"];
@@ -345,7 +344,7 @@ namespace customs_bll
             Arg_ToRow["wrienod"] = Arg_FromRow["wrienod"];
             Arg_ToRow["isretrieve"] = "0";
 
-            return i;
+            return 0;
         }
 
         /// <summary>
@@ -740,82 +739,82 @@ namespace customs_bll
         /// <param name="arg_table"></param>
         public void ComputAmt(DataTable arg_table)
         {
-            decimal l_f1 = 0;
-            decimal l_f2 = 0;
-            decimal l_f3 = 0;
-            decimal l_f4 = 0;
-            decimal l_f5 = 0;
-            decimal l_f6 = 0;
-            decimal l_f7 = 0;
-            decimal l_f8 = 0;
-            decimal l_f9 = 0;
-            decimal l_f10 = 0;
-            decimal l_f11 = 0;
-            decimal l_f12 = 0;
-            decimal l_f13 = 0;
-            decimal l_f14 = 0;
-            decimal l_f15 = 0;
+            decimal l_freightamt = 0;
+            decimal l_premiumamt = 0;
+            decimal l_insuranceamt = 0;
+            decimal l_commissionamt = 0;
+            decimal l_deductionamt = 0;
+            decimal l_outlayamt = 0;
+            decimal l_taxamt = 0;
+            decimal l_gtaxamt = 0;
+            decimal l_lifeamt = 0;
+            decimal l_delegateamt = 0;
+            decimal l_testingexpamt = 0;
+            decimal l_traincostsamt = 0;
+            decimal l_collectamt = 0;
+            decimal l_freeamt = 0;
+            decimal l_advancecost = 0;
             if (arg_table.Rows[0]["freightamt"] != System.DBNull.Value)
             {
-                l_f1 = decimal.Parse(arg_table.Rows[0]["freightamt"].ToString());
+                l_freightamt = decimal.Parse(arg_table.Rows[0]["freightamt"].ToString());
             }
             if (arg_table.Rows[0]["premiumamt"] != System.DBNull.Value)
             {
-                l_f2 = decimal.Parse(arg_table.Rows[0]["premiumamt"].ToString());
+                l_premiumamt = decimal.Parse(arg_table.Rows[0]["premiumamt"].ToString());
             }
             if (arg_table.Rows[0]["insuranceamt"] != System.DBNull.Value)
             {
-                l_f3 = decimal.Parse(arg_table.Rows[0]["insuranceamt"].ToString());
+                l_insuranceamt = decimal.Parse(arg_table.Rows[0]["insuranceamt"].ToString());
             }
             if (arg_table.Rows[0]["commissionamt"] != System.DBNull.Value)
             {
-                l_f4 = decimal.Parse(arg_table.Rows[0]["commissionamt"].ToString());
+                l_commissionamt = decimal.Parse(arg_table.Rows[0]["commissionamt"].ToString());
             }
             if (arg_table.Rows[0]["deductionamt"] != System.DBNull.Value)
             {
-                l_f5 = decimal.Parse(arg_table.Rows[0]["deductionamt"].ToString());
+                l_deductionamt = decimal.Parse(arg_table.Rows[0]["deductionamt"].ToString());
             }
 
-            l_f6 = l_f1 + l_f2 + l_f3 + l_f4 + l_f5;
-            arg_table.Rows[0]["outlayamt"] = l_f6;
+            l_outlayamt = l_freightamt + l_premiumamt + l_insuranceamt + l_commissionamt + l_deductionamt;
+            arg_table.Rows[0]["outlayamt"] = l_outlayamt;
             if (arg_table.Rows[0]["taxamt"] != System.DBNull.Value)
             {
-                l_f7 = decimal.Parse(arg_table.Rows[0]["taxamt"].ToString());
+                l_taxamt = decimal.Parse(arg_table.Rows[0]["taxamt"].ToString());
             }
             if (arg_table.Rows[0]["gtaxamt"] != System.DBNull.Value)
             {
-                l_f8 = decimal.Parse(arg_table.Rows[0]["gtaxamt"].ToString());
+                l_gtaxamt = decimal.Parse(arg_table.Rows[0]["gtaxamt"].ToString());
             }
             if (arg_table.Rows[0]["lifeamt"] != System.DBNull.Value)
             {
-                l_f9 = decimal.Parse(arg_table.Rows[0]["lifeamt"].ToString());
+                l_lifeamt = decimal.Parse(arg_table.Rows[0]["lifeamt"].ToString());
             }
             if (arg_table.Rows[0]["delegateamt"] != System.DBNull.Value)
             {
-                l_f10 = decimal.Parse(arg_table.Rows[0]["delegateamt"].ToString());
+                l_delegateamt = decimal.Parse(arg_table.Rows[0]["delegateamt"].ToString());
             }
             if (arg_table.Rows[0]["testingexpamt"] != System.DBNull.Value)
             {
-                l_f11 = decimal.Parse(arg_table.Rows[0]["testingexpamt"].ToString());
+                l_testingexpamt = decimal.Parse(arg_table.Rows[0]["testingexpamt"].ToString());
             }
             if (arg_table.Rows[0]["traincostsamt"] != System.DBNull.Value)
             {
-                l_f12 = decimal.Parse(arg_table.Rows[0]["traincostsamt"].ToString());
+                l_traincostsamt = decimal.Parse(arg_table.Rows[0]["traincostsamt"].ToString());
             }
-            l_f13 = l_f8 + l_f9 + l_f10 + l_f11 + l_f12;
-            arg_table.Rows[0]["collectamt"] = l_f13;
+            l_collectamt = l_gtaxamt + l_lifeamt + l_delegateamt + l_testingexpamt + l_traincostsamt;
+            arg_table.Rows[0]["collectamt"] = l_collectamt;
             if (arg_table.Rows[0]["freeamt"] != System.DBNull.Value)
             {
-                l_f14 = decimal.Parse(arg_table.Rows[0]["freeamt"].ToString());
+                l_freeamt = decimal.Parse(arg_table.Rows[0]["freeamt"].ToString());
             }
             if (arg_table.Rows[0]["advancecost"] != System.DBNull.Value)
             {
-                l_f15 = decimal.Parse(arg_table.Rows[0]["advancecost"].ToString());
+                l_advancecost = decimal.Parse(arg_table.Rows[0]["advancecost"].ToString());
             }
-            arg_table.Rows[0]["PreviewAmt"] = l_f6 + l_f13 + l_f15;
+            arg_table.Rows[0]["PreviewAmt"] = l_outlayamt + l_collectamt + l_advancecost;
 
-            arg_table.Rows[0]["cifamt"] = l_f7 + l_f14;
-            arg_table.Rows[0]["exprate"] = l_f7 + l_f14 - l_f6 - l_f13 - l_f15;
+            arg_table.Rows[0]["cifamt"] = l_taxamt + l_freeamt;
+            arg_table.Rows[0]["exprate"] = l_taxamt + l_freeamt - l_outlayamt - l_collectamt - l_advancecost;
         }
         /// <summary>
         /// 获取物流资料的录入信息
@@ -943,7 +942,6 @@ namespace customs_bll
         /// <returns>新建的行数</returns>   
         public int CopyRows(DataTable Arg_Table, DataRow Arg_FromRow, DataRow Arg_ToRow, string Arg_type)
         {
-            int l_int = 0;
             decimal l_Price = 0, l_qty = 0;
 
             Arg_ToRow["CargoDescriptionC"] = FromValue(Arg_FromRow, "CargoDescriptionC");
@@ -985,7 +983,7 @@ namespace customs_bll
             }
 
             
-            return l_int;
+            return 0;
         }
         /// <summary>
         /// 获取仓库(DataTable)
@@ -1070,8 +1068,7 @@ namespace customs_bll
         public DataTable FeetList(string arg_where)
         {
             string strSql = "select * from get_formula where 1=1 " + arg_where + " order by application";
-            DataTable dt = op.ReturnDataTable(strSql);
-            return dt;
+            return op.ReturnDataTable(strSql);
 
         }
         /// <summary>
@@ -1214,16 +1211,16 @@ namespace customs_bll
         public void LogicComput(DataRow arg_Row)
         {
             arg_Row.EndEdit();            
-            string arg_un = arg_Row["qtyunit"] == System.DBNull.Value ? "" : arg_Row["qtyunit"].ToString();
-            string arg_un1 = arg_Row["qtyunit1"] == System.DBNull.Value ? "" : arg_Row["qtyunit1"].ToString();
-            string arg_un2 = arg_Row["InputUnit"] == System.DBNull.Value ? "" : arg_Row["InputUnit"].ToString();
+            string l_qtyunit = arg_Row["qtyunit"] == System.DBNull.Value ? "" : arg_Row["qtyunit"].ToString();
+            string l_qtyunit1 = arg_Row["qtyunit1"] == System.DBNull.Value ? "" : arg_Row["qtyunit1"].ToString();
+            string l_inputunit = arg_Row["InputUnit"] == System.DBNull.Value ? "" : arg_Row["InputUnit"].ToString();
 
-            if (arg_un == arg_un1 && arg_un1!="")
+            if (l_qtyunit == l_qtyunit1 && l_qtyunit1!="")
             {
                 arg_Row["qtyunit3"] = arg_Row["qty"];                
             }
            
-            if (arg_un == arg_un2 && arg_un2!="")
+            if (l_qtyunit == l_inputunit && l_inputunit!="")
             {
                 arg_Row["qtyunit5"] = arg_Row["qty"];                
             }
