@@ -56,17 +56,17 @@ namespace customs
 
         private void FrmSetEmail_Load(object sender, EventArgs e)
         {
-            string str = "";
+            string ssl = "";
             this.emailadd.Text = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x2eb2), "");
             this.emailpwd.Text = BaseOp.Decryptdes(BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x2ec6), ""), StringTable.Get(0x7ac));
             this.smtpserver.Text = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x2eda), "");
             this.smptport.Text = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x2ef2), "");
             this.popserver.Text = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x3b10), "");
             this.popport.Text = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x3b26), "");
-            str = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x2f06), "");
+            ssl = BaseOp.ReadIniData(StringTable.Get(0x1e4), StringTable.Get(0x2f06), "");
             // Save writes Checked.ToString(). Only an exact, case-sensitive match ticks the box,
             // and a missing key reads as empty, which overrides the designer default of checked.
-            if (str == StringTable.Get(0x2f10))
+            if (ssl == StringTable.Get(0x2f10))
             {
                 this.check_ssl.Checked = true;
             }
